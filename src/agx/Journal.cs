@@ -115,20 +115,20 @@ namespace agx {
       return ret;
     }
 
-    public bool sanityCheck(SWIGTYPE_p_agxSDK__Simulation simulation, SWIGTYPE_p_agxData__JournalArchive__Session session) {
-      bool ret = agxDotNetPINVOKE.Journal_sanityCheck(swigCPtr, SWIGTYPE_p_agxSDK__Simulation.getCPtr(simulation), SWIGTYPE_p_agxData__JournalArchive__Session.getCPtr(session));
+    public bool sanityCheck(agxSDK.Simulation simulation, SWIGTYPE_p_agxData__JournalArchive__Session session) {
+      bool ret = agxDotNetPINVOKE.Journal_sanityCheck(swigCPtr, agxSDK.Simulation.getCPtr(simulation), SWIGTYPE_p_agxData__JournalArchive__Session.getCPtr(session));
       return ret;
     }
 
-    public void attach(SWIGTYPE_p_agxSDK__Simulation simulation, Journal.Mode mode, SWIGTYPE_p_agxData__Track frameCache) {
-      agxDotNetPINVOKE.Journal_attach__SWIG_0(swigCPtr, SWIGTYPE_p_agxSDK__Simulation.getCPtr(simulation), (int)mode, SWIGTYPE_p_agxData__Track.getCPtr(frameCache));
+    public void attach(agxSDK.Simulation simulation, Journal.Mode mode, SWIGTYPE_p_agxData__Track frameCache) {
+      agxDotNetPINVOKE.Journal_attach__SWIG_0(swigCPtr, agxSDK.Simulation.getCPtr(simulation), (int)mode, SWIGTYPE_p_agxData__Track.getCPtr(frameCache));
     }
 
     /// <summary>
     /// Same as the overload above, but without a frame cache.
     /// </summary>
-    public void attach(SWIGTYPE_p_agxSDK__Simulation simulation, Journal.Mode mode) {
-      agxDotNetPINVOKE.Journal_attach__SWIG_1(swigCPtr, SWIGTYPE_p_agxSDK__Simulation.getCPtr(simulation), (int)mode);
+    public void attach(agxSDK.Simulation simulation, Journal.Mode mode) {
+      agxDotNetPINVOKE.Journal_attach__SWIG_1(swigCPtr, agxSDK.Simulation.getCPtr(simulation), (int)mode);
     }
 
     public void detach() {

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 /** Class responsible for dumping particle contact data to chosen file format.
  */
-public class ParticleContactDumper : agxControl.SensorOperation {
+public class ParticleContactDumper : agxModel.SensorOperation {
   /// <summary>
   /// Holds the native pointer for this level of the hierarchy; the base class receives the upcast
   /// pointer, which can differ from this one under multiple inheritance.
@@ -73,8 +73,8 @@ public class ParticleContactDumper : agxControl.SensorOperation {
     return ret;
   }
 
-  public override void triggerParticleEvent(double t, SWIGTYPE_p_agxSDK__Simulation arg1, SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance contact, agx.ParticleData particleData, SWIGTYPE_p_agx__Physics__GeometryData arg4, agxControl.EventSensor arg5) {
-    agxControlDotNetPINVOKE.ParticleContactDumper_triggerParticleEvent(swigCPtr, t, SWIGTYPE_p_agxSDK__Simulation.getCPtr(arg1), SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance.getCPtr(contact), agx.ParticleData.getCPtr(particleData), SWIGTYPE_p_agx__Physics__GeometryData.getCPtr(arg4), EventSensor.getCPtr(arg5));
+  public override void triggerParticleEvent(double t, agxSDK.Simulation arg1, agxModel.SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance contact, agx.ParticleData particleData, agxModel.SWIGTYPE_p_agx__Physics__GeometryData arg4, agxModel.EventSensor arg5) {
+    agxControlDotNetPINVOKE.ParticleContactDumper_triggerParticleEvent(swigCPtr, t, agxSDK.Simulation.getCPtr(arg1), agxModel.SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance.getCPtr(contact), agx.ParticleData.getCPtr(particleData), agxModel.SWIGTYPE_p_agx__Physics__GeometryData.getCPtr(arg4), agxModel.EventSensor.getCPtr(arg5));
     if (agxControlDotNetPINVOKE.SWIGPendingException.Pending) throw agxControlDotNetPINVOKE.SWIGPendingException.Retrieve();
   }
 

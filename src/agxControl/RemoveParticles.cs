@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
     The 'contact' isPrimaryContact() tells if the current contact 'agx::RigidBody' was the first 'agxCollide::Geometry' in the contact Geometry pair or the second.
     @see agxControl::PhysicsEventSensor
 */
-public class RemoveParticles : agxControl.SensorOperation {
+public class RemoveParticles : agxModel.SensorOperation {
   private HandleRef swigCPtr;
 
   /// <summary>
@@ -53,9 +53,9 @@ public class RemoveParticles : agxControl.SensorOperation {
   public RemoveParticles() : this(agxControlDotNetPINVOKE.new_RemoveParticles__SWIG_1(), true) {
   }
 
-  public override void triggerParticleEvent(double arg0, SWIGTYPE_p_agxSDK__Simulation arg1, SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance contact, agx.ParticleData particleData, SWIGTYPE_p_agx__Physics__GeometryData arg4, agxControl.EventSensor arg5) {
+  public override void triggerParticleEvent(double arg0, agxSDK.Simulation arg1, agxModel.SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance contact, agx.ParticleData particleData, agxModel.SWIGTYPE_p_agx__Physics__GeometryData arg4, agxModel.EventSensor arg5) {
     // Managed wrappers are lowered to raw handles, and null arguments pass as zero pointers.
-    agxControlDotNetPINVOKE.RemoveParticles_triggerParticleEvent(swigCPtr, arg0, SWIGTYPE_p_agxSDK__Simulation.getCPtr(arg1), SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance.getCPtr(contact), agx.ParticleData.getCPtr(particleData), SWIGTYPE_p_agx__Physics__GeometryData.getCPtr(arg4), EventSensor.getCPtr(arg5));
+    agxControlDotNetPINVOKE.RemoveParticles_triggerParticleEvent(swigCPtr, arg0, agxSDK.Simulation.getCPtr(arg1), agxModel.SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance.getCPtr(contact), agx.ParticleData.getCPtr(particleData), agxModel.SWIGTYPE_p_agx__Physics__GeometryData.getCPtr(arg4), agxModel.EventSensor.getCPtr(arg5));
     if (agxControlDotNetPINVOKE.SWIGPendingException.Pending) throw agxControlDotNetPINVOKE.SWIGPendingException.Retrieve();
   }
 

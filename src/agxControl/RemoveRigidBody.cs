@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
     The 'contact' isPrimaryContact() tells if the current contact 'agx::RigidBody' was the first 'agxCollide::Geometry' in the contact Geometry pair or the second.
     @see agxControl::PhysicsEventSensor
 */
-public class RemoveRigidBody : agxControl.SensorOperation {
+public class RemoveRigidBody : agxModel.SensorOperation {
   /// <summary>
   /// This class has no finalizer, so the native object is released only when Dispose runs.
   /// </summary>
@@ -48,9 +48,9 @@ public class RemoveRigidBody : agxControl.SensorOperation {
   public RemoveRigidBody() : this(agxControlDotNetPINVOKE.new_RemoveRigidBody__SWIG_1(), true) {
   }
 
-  public override void triggerEvent(double arg0, SWIGTYPE_p_agxSDK__Simulation simulation, agxCollide.GeometryContact cd, agxControl.EventSensor sensor) {
+  public override void triggerEvent(double arg0, agxSDK.Simulation simulation, agxCollide.GeometryContact cd, agxModel.EventSensor sensor) {
     // Unlike the other calls, no pending-exception check follows this one.
-    agxControlDotNetPINVOKE.RemoveRigidBody_triggerEvent(swigCPtr, arg0, SWIGTYPE_p_agxSDK__Simulation.getCPtr(simulation), agxCollide.GeometryContact.getCPtr(cd), EventSensor.getCPtr(sensor));
+    agxControlDotNetPINVOKE.RemoveRigidBody_triggerEvent(swigCPtr, arg0, agxSDK.Simulation.getCPtr(simulation), agxCollide.GeometryContact.getCPtr(cd), agxModel.EventSensor.getCPtr(sensor));
   }
 
 }

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 /** PhysicsEventSensor operation which will change material on the particle system during a particle contact event
     This class inherits from SensorOperation and should be used by the PhysicsEventSensor.
 */
-public class ReplaceParticleMaterialOperation : agxControl.SensorOperation {
+public class ReplaceParticleMaterialOperation : agxModel.SensorOperation {
   private HandleRef swigCPtr;
 
   /// <summary>
@@ -56,8 +56,8 @@ public class ReplaceParticleMaterialOperation : agxControl.SensorOperation {
     if (agxControlDotNetPINVOKE.SWIGPendingException.Pending) throw agxControlDotNetPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerParticleEvent(double t, SWIGTYPE_p_agxSDK__Simulation simulation, SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance contact, agx.ParticleData particleData, SWIGTYPE_p_agx__Physics__GeometryData geometryData, agxControl.EventSensor sensor) {
-    agxControlDotNetPINVOKE.ReplaceParticleMaterialOperation_triggerParticleEvent(swigCPtr, t, SWIGTYPE_p_agxSDK__Simulation.getCPtr(simulation), SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance.getCPtr(contact), agx.ParticleData.getCPtr(particleData), SWIGTYPE_p_agx__Physics__GeometryData.getCPtr(geometryData), EventSensor.getCPtr(sensor));
+  public override void triggerParticleEvent(double t, agxSDK.Simulation simulation, agxModel.SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance contact, agx.ParticleData particleData, agxModel.SWIGTYPE_p_agx__Physics__GeometryData geometryData, agxModel.EventSensor sensor) {
+    agxControlDotNetPINVOKE.ReplaceParticleMaterialOperation_triggerParticleEvent(swigCPtr, t, agxSDK.Simulation.getCPtr(simulation), agxModel.SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance.getCPtr(contact), agx.ParticleData.getCPtr(particleData), agxModel.SWIGTYPE_p_agx__Physics__GeometryData.getCPtr(geometryData), agxModel.EventSensor.getCPtr(sensor));
     if (agxControlDotNetPINVOKE.SWIGPendingException.Pending) throw agxControlDotNetPINVOKE.SWIGPendingException.Retrieve();
   }
 

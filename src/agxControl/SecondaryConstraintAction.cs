@@ -51,6 +51,10 @@ public class SecondaryConstraintAction : agxControl.Action {
   public SecondaryConstraintAction() : this(agxControlDotNetPINVOKE.new_SecondaryConstraintAction(), true) {
   }
 
+  public void setConstraint(agx.Constraint constraint) {
+    agxControlDotNetPINVOKE.SecondaryConstraintAction_setConstraint(swigCPtr, agx.Constraint.getCPtr(constraint));
+  }
+
 }
 
 }

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
     This class inherits from SensorOperation and should be used by the agxControlPhysicsEventSensor.
     @see agxControl::PhysicsEventSensor
 */
-public class SetVelocityOperation : agxControl.SensorOperation {
+public class SetVelocityOperation : agxModel.SensorOperation {
   /// <summary>
   /// This pointer refers to the velocity operation; SensorOperation holds the upcast pointer.
   /// </summary>
@@ -54,15 +54,15 @@ public class SetVelocityOperation : agxControl.SensorOperation {
     if (agxControlDotNetPINVOKE.SWIGPendingException.Pending) throw agxControlDotNetPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerParticleEvent(double t, SWIGTYPE_p_agxSDK__Simulation simulation, SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance contact, agx.ParticleData particleData, SWIGTYPE_p_agx__Physics__GeometryData geometryData, agxControl.EventSensor sensor) {
+  public override void triggerParticleEvent(double t, agxSDK.Simulation simulation, agxModel.SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance contact, agx.ParticleData particleData, agxModel.SWIGTYPE_p_agx__Physics__GeometryData geometryData, agxModel.EventSensor sensor) {
     // This override handles particle contacts; triggerEvent below handles geometry contacts.
-    agxControlDotNetPINVOKE.SetVelocityOperation_triggerParticleEvent(swigCPtr, t, SWIGTYPE_p_agxSDK__Simulation.getCPtr(simulation), SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance.getCPtr(contact), agx.ParticleData.getCPtr(particleData), SWIGTYPE_p_agx__Physics__GeometryData.getCPtr(geometryData), EventSensor.getCPtr(sensor));
+    agxControlDotNetPINVOKE.SetVelocityOperation_triggerParticleEvent(swigCPtr, t, agxSDK.Simulation.getCPtr(simulation), agxModel.SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance.getCPtr(contact), agx.ParticleData.getCPtr(particleData), agxModel.SWIGTYPE_p_agx__Physics__GeometryData.getCPtr(geometryData), agxModel.EventSensor.getCPtr(sensor));
     if (agxControlDotNetPINVOKE.SWIGPendingException.Pending) throw agxControlDotNetPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override void triggerEvent(double t, SWIGTYPE_p_agxSDK__Simulation simulation, agxCollide.GeometryContact cd, agxControl.EventSensor sensor) {
+  public override void triggerEvent(double t, agxSDK.Simulation simulation, agxCollide.GeometryContact cd, agxModel.EventSensor sensor) {
     // No pending-exception check follows this call, unlike the particle variant.
-    agxControlDotNetPINVOKE.SetVelocityOperation_triggerEvent(swigCPtr, t, SWIGTYPE_p_agxSDK__Simulation.getCPtr(simulation), agxCollide.GeometryContact.getCPtr(cd), EventSensor.getCPtr(sensor));
+    agxControlDotNetPINVOKE.SetVelocityOperation_triggerEvent(swigCPtr, t, agxSDK.Simulation.getCPtr(simulation), agxCollide.GeometryContact.getCPtr(cd), agxModel.EventSensor.getCPtr(sensor));
   }
 
   public void setVelocity(agx.Vec3 velocity) {

@@ -150,10 +150,10 @@ namespace agxModel {
     return ret;
   }
 
-  public SWIGTYPE_p_bool getTraversedPointer() {
+  public agxCollide.SWIGTYPE_p_bool getTraversedPointer() {
     // The returned wrapper does not own the pointed-to flag, and a zero pointer gives null.
     IntPtr cPtr = agxModelDotNetPINVOKE.Unit_getTraversedPointer(swigCPtr);
-    SWIGTYPE_p_bool ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_bool(cPtr, false);
+    agxCollide.SWIGTYPE_p_bool ret = (cPtr == IntPtr.Zero) ? null : new agxCollide.SWIGTYPE_p_bool(cPtr, false);
     return ret;
   }
 

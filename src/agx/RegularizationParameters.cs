@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agx {
+
+  public class RegularizationParameters : IDisposable {
+    private HandleRef swigCPtr;
+    protected bool swigCMemOwn;
+
+    internal RegularizationParameters(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    internal static HandleRef getCPtr(RegularizationParameters obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    public virtual void Dispose() {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+        GC.SuppressFinalize(this);
+      }
+    }
+
+    public enum VariableType {
+      HOLONOMIC,
+      NONHOLONOMIC
+    }
+
+  }
+
+}

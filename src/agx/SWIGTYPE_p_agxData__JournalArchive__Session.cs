@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agx {
+
+  public class SWIGTYPE_p_agxData__JournalArchive__Session {
+    private HandleRef swigCPtr;
+
+    internal SWIGTYPE_p_agxData__JournalArchive__Session(IntPtr cPtr, bool futureUse) {
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    protected SWIGTYPE_p_agxData__JournalArchive__Session() {
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+    }
+
+    internal static HandleRef getCPtr(SWIGTYPE_p_agxData__JournalArchive__Session obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+  }
+
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxControl {
+
+  public class SWIGTYPE_p_agxControl__CallbackActionImplementation {
+    private HandleRef swigCPtr;
+
+    internal SWIGTYPE_p_agxControl__CallbackActionImplementation(IntPtr cPtr, bool futureUse) {
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    protected SWIGTYPE_p_agxControl__CallbackActionImplementation() {
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+    }
+
+    internal static HandleRef getCPtr(SWIGTYPE_p_agxControl__CallbackActionImplementation obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+  }
+
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxModel {
+
+  public class SWIGTYPE_p_agx__VectorT_agx__ref_ptrT_agxModel__Connection_t_t {
+    private HandleRef swigCPtr;
+
+    internal SWIGTYPE_p_agx__VectorT_agx__ref_ptrT_agxModel__Connection_t_t(IntPtr cPtr, bool futureUse) {
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    protected SWIGTYPE_p_agx__VectorT_agx__ref_ptrT_agxModel__Connection_t_t() {
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+    }
+
+    internal static HandleRef getCPtr(SWIGTYPE_p_agx__VectorT_agx__ref_ptrT_agxModel__Connection_t_t obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+  }
+
+}

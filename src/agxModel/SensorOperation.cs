@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxModel {
+
+  public class SensorOperation : SensorEvent {
+    private HandleRef swigCPtr;
+
+    internal SensorOperation(IntPtr cPtr, bool cMemoryOwn) : base(agxModelDotNetPINVOKE.SensorOperation_SWIGUpcast(cPtr), cMemoryOwn) {
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    internal static HandleRef getCPtr(SensorOperation obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    public override void Dispose() {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+        GC.SuppressFinalize(this);
+        base.Dispose();
+      }
+    }
+
+    public virtual void update(double t) {
+      agxModelDotNetPINVOKE.SensorOperation_update(swigCPtr, t);
+    }
+
+  }
+
+}
