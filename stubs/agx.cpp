@@ -150,3 +150,239 @@ STUB_DELETE(agx, GeometryContactPtrVector, agxCollide::GeometryContactPtrVector)
 EXPORT void CSharp_agx_GeometryContactPtrVector_Add(agxCollide::GeometryContactPtrVector* vector, agxCollide::GeometryContact* contact) {
   vector->contacts.push_back(contact);
 }
+
+namespace agx {
+  struct HookeJointFrame : ConstraintFrame {};
+
+  struct HookeJoint : Constraint {
+    int getNumDOF() const override { return 4; }
+  };
+
+  struct Constraint2DOF : Constraint {
+    struct Dof {
+      ref_ptr<LockController> lock = new LockController();
+      ref_ptr<TargetSpeedController> motor = new TargetSpeedController();
+      ref_ptr<ElectricMotorController> electricMotor = new ElectricMotorController();
+      ref_ptr<RangeController> range = new RangeController();
+    };
+    Dof dofs[2];
+    ref_ptr<ScrewController> screw = new ScrewController();
+  };
+
+  struct Attachment {
+    Vec3 anchor;
+    Vec3 axis = Vec3(0, 0, 1);
+  };
+
+  // Constraint data holds a pair, so the pair is reference counted although its wrapper is no
+  // Referenced.
+  struct AttachmentPair : Referenced {
+    Attachment attachments[2];
+  };
+
+  struct Angle;
+
+  struct ElementaryConstraintData {
+    ref_ptr<AttachmentPair> pair;
+    Vec3 separation, none;
+    explicit ElementaryConstraintData(AttachmentPair* ap = nullptr) : pair(ap) {}
+    virtual ~ElementaryConstraintData() {}
+
+    Attachment* attachment(uint32_t index) { return pair && index < 2 ? &pair->attachments[index] : nullptr; }
+
+    // The stand-in's bodies sit at the origin, unrotated, so an anchor seen from a body's center
+    // of mass is its world position.
+    Vec3* anchor(uint32_t index) {
+      Attachment* a = attachment(index);
+      return a ? &a->anchor : &none;
+    }
+  };
+
+  struct ConstraintAngleBasedData : ElementaryConstraintData {
+    Angle* angle;
+    ConstraintAngleBasedData(AttachmentPair* ap = nullptr, Angle* a = nullptr) : ElementaryConstraintData(ap), angle(a) {}
+
+    Vec3* dir(uint32_t index) {
+      Attachment* a = attachment(index);
+      return a ? &a->axis : &none;
+    }
+  };
+
+  // The binding reads nothing in the arrays of a forces record: it only takes and hands them.
+  struct ConstraintForcesArray : Referenced {};
+
+  struct ConstraintForcesData {
+    ref_ptr<ConstraintForcesArray> arrays[17];
+    ConstraintForcesData() {
+      for (auto& array : arrays)
+        array = new ConstraintForcesArray();
+    }
+  };
+
+  struct NLMCPCallback {};
+
+  struct RangeReal {
+    double lower = 0, upper = 0;
+  };
+
+  struct FrictionModel : Referenced {
+    enum SolveType { SPLIT, DIRECT, ITERATIVE, DIRECT_AND_ITERATIVE };
+    int solveType;
+    explicit FrictionModel(int type = SPLIT) : solveType(type) {}
+    virtual NLMCPCallback* getNLMCPCallback() { return nullptr; }
+  };
+
+  struct ScaleBoxFrictionModel : FrictionModel {
+    using FrictionModel::FrictionModel;
+  };
+
+  struct IterativeProjectedConeFriction : ScaleBoxFrictionModel {
+    NLMCPCallback callback;
+    using ScaleBoxFrictionModel::ScaleBoxFrictionModel;
+    NLMCPCallback* getNLMCPCallback() override { return &callback; }
+  };
+
+  struct InvalidIndexStruct {};
+}
+
+STUB_UPCAST(agx, HookeJointFrame, HookeJointFrame, ConstraintFrame)
+STUB_DELETE(agx, HookeJointFrame, HookeJointFrame)
+EXPORT HookeJointFrame* CSharp_agx_new_HookeJointFrame__SWIG_0() { return new HookeJointFrame(); }
+
+EXPORT HookeJointFrame* CSharp_agx_new_HookeJointFrame__SWIG_1(Vec3* center, Vec3* axis) {
+  STUB_NOT_NULL(center, "center", nullptr);
+  STUB_NOT_NULL(axis, "axis", nullptr);
+  HookeJointFrame* frame = new HookeJointFrame();
+  frame->set(*center, *axis);
+  return frame;
+}
+
+EXPORT void CSharp_agx_HookeJointFrame_setCenter(HookeJointFrame* frame, Vec3* center) {
+  STUB_NOT_NULL(center, "center");
+  frame->center = *center;
+}
+
+EXPORT void CSharp_agx_HookeJointFrame_setAxis(HookeJointFrame* frame, Vec3* axis) {
+  STUB_NOT_NULL(axis, "axis");
+  frame->set(frame->center, *axis);
+}
+
+EXPORT void CSharp_agx_HookeJointFrame_setHooke(HookeJointFrame* frame, Vec3* center, Vec3* axis) {
+  STUB_NOT_NULL(center, "center");
+  STUB_NOT_NULL(axis, "axis");
+  frame->set(*center, *axis);
+}
+
+EXPORT Vec3* CSharp_agx_HookeJointFrame_getAxis(HookeJointFrame* frame) { return &frame->axis; }
+
+STUB_UPCAST(agx, HookeJoint, HookeJoint, Constraint)
+
+EXPORT HookeJoint* CSharp_agx_new_HookeJoint__SWIG_0(HookeJointFrame* bf, RigidBody* rb1, RigidBody* rb2) {
+  STUB_NOT_NULL(bf, "bf", nullptr);
+  HookeJoint* joint = stub::owned(new HookeJoint());
+  joint->addRigidBody(rb1, nullptr);
+  joint->addRigidBody(rb2, nullptr);
+  return joint;
+}
+
+EXPORT HookeJoint* CSharp_agx_new_HookeJoint__SWIG_1(HookeJointFrame* bf, RigidBody* rb1) { return CSharp_agx_new_HookeJoint__SWIG_0(bf, rb1, nullptr); }
+EXPORT int CSharp_agx_HookeJoint_getNumDOF(HookeJoint* joint) { return joint->getNumDOF(); }
+
+STUB_UPCAST(agx, Constraint2DOF, Constraint2DOF, Constraint)
+
+// A dof outside FIRST and SECOND names no controller.
+EXPORT LockController* CSharp_agx_Constraint2DOF_getLock1D__SWIG_0(Constraint2DOF* c, int dof) { return unsigned(dof) < 2 ? c->dofs[dof].lock.get() : nullptr; }
+EXPORT TargetSpeedController* CSharp_agx_Constraint2DOF_getMotor1D__SWIG_0(Constraint2DOF* c, int dof) { return unsigned(dof) < 2 ? c->dofs[dof].motor.get() : nullptr; }
+EXPORT ElectricMotorController* CSharp_agx_Constraint2DOF_getElectricMotorController__SWIG_0(Constraint2DOF* c, int dof) { return unsigned(dof) < 2 ? c->dofs[dof].electricMotor.get() : nullptr; }
+EXPORT RangeController* CSharp_agx_Constraint2DOF_getRange1D__SWIG_0(Constraint2DOF* c, int dof) { return unsigned(dof) < 2 ? c->dofs[dof].range.get() : nullptr; }
+EXPORT ScrewController* CSharp_agx_Constraint2DOF_getScrew1D__SWIG_0(Constraint2DOF* c) { return c->screw; }
+
+// The bodies never move, so each DOF rests at angle 0 with speed 0.
+EXPORT double CSharp_agx_Constraint2DOF_getAngle(Constraint2DOF* c, int dof) { return 0; }
+EXPORT double CSharp_agx_Constraint2DOF_getCurrentSpeed(Constraint2DOF* c, int dof) { return 0; }
+
+EXPORT AttachmentPair* CSharp_agx_new_AttachmentPair() { return stub::owned(new AttachmentPair()); }
+STUB_DELETE_REFERENCED(agx, AttachmentPair, AttachmentPair)
+
+EXPORT ElementaryConstraintData* CSharp_agx_new_ElementaryConstraintData__SWIG_0() { return new ElementaryConstraintData(); }
+EXPORT ElementaryConstraintData* CSharp_agx_new_ElementaryConstraintData__SWIG_1(AttachmentPair* ap) { return new ElementaryConstraintData(ap); }
+STUB_DELETE(agx, ElementaryConstraintData, ElementaryConstraintData)
+EXPORT void CSharp_agx_ElementaryConstraintData_set(ElementaryConstraintData* data, AttachmentPair* ap) { data->pair = ap; }
+EXPORT AttachmentPair* CSharp_agx_ElementaryConstraintData_getAttachmentPair(ElementaryConstraintData* data) { return data->pair; }
+EXPORT Attachment* CSharp_agx_ElementaryConstraintData_getAttachment(ElementaryConstraintData* data, uint32_t index) { return data->attachment(index); }
+
+EXPORT Vec3* CSharp_agx_ElementaryConstraintData_getSeparation(ElementaryConstraintData* data) {
+  data->separation = *data->anchor(1) - *data->anchor(0);
+  return &data->separation;
+}
+
+EXPORT Vec3* CSharp_agx_ElementaryConstraintData_getCmToAnchorPosition(ElementaryConstraintData* data, uint32_t index) { return data->anchor(index); }
+EXPORT Vec3* CSharp_agx_ElementaryConstraintData_getWorldToAnchorPosition(ElementaryConstraintData* data, uint32_t index) { return data->anchor(index); }
+
+STUB_UPCAST(agx, ConstraintAngleBasedData, ConstraintAngleBasedData, ElementaryConstraintData)
+STUB_DELETE(agx, ConstraintAngleBasedData, ConstraintAngleBasedData)
+EXPORT ConstraintAngleBasedData* CSharp_agx_new_ConstraintAngleBasedData__SWIG_0() { return new ConstraintAngleBasedData(); }
+EXPORT ConstraintAngleBasedData* CSharp_agx_new_ConstraintAngleBasedData__SWIG_1(AttachmentPair* ap, Angle* angle) { return new ConstraintAngleBasedData(ap, angle); }
+EXPORT Angle* CSharp_agx_ConstraintAngleBasedData_getAngle(ConstraintAngleBasedData* data) { return data->angle; }
+EXPORT Vec3* CSharp_agx_ConstraintAngleBasedData_getDir1(ConstraintAngleBasedData* data) { return data->dir(0); }
+EXPORT Vec3* CSharp_agx_ConstraintAngleBasedData_getDir2(ConstraintAngleBasedData* data) { return data->dir(1); }
+
+EXPORT ConstraintForcesData* CSharp_agx_new_ConstraintForcesData() { return new ConstraintForcesData(); }
+
+EXPORT void CSharp_agx_ConstraintForcesData_instance_set(ConstraintForcesData* data, ConstraintForcesArray* value) {
+  STUB_NOT_NULL(value, "value");
+  data->arrays[0] = value;
+}
+
+EXPORT ConstraintForcesArray* CSharp_agx_ConstraintForcesData_instance_get(ConstraintForcesData* data) { return data->arrays[0]; }
+
+#define CONSTRAINT_FORCES_PROPERTY(name, index) \
+  EXPORT void CSharp_agx_ConstraintForcesData_##name##_set(ConstraintForcesData* data, ConstraintForcesArray* value) { data->arrays[index] = value; } \
+  EXPORT ConstraintForcesArray* CSharp_agx_ConstraintForcesData_##name##_get(ConstraintForcesData* data) { return data->arrays[index]; }
+CONSTRAINT_FORCES_PROPERTY(name, 1)
+CONSTRAINT_FORCES_PROPERTY(type, 2)
+CONSTRAINT_FORCES_PROPERTY(body1Force, 3)
+CONSTRAINT_FORCES_PROPERTY(body2Force, 4)
+CONSTRAINT_FORCES_PROPERTY(body1Torque, 5)
+CONSTRAINT_FORCES_PROPERTY(body2Torque, 6)
+CONSTRAINT_FORCES_PROPERTY(motor1Force, 7)
+CONSTRAINT_FORCES_PROPERTY(motor2Force, 8)
+CONSTRAINT_FORCES_PROPERTY(lock1Force, 9)
+CONSTRAINT_FORCES_PROPERTY(lock2Force, 10)
+CONSTRAINT_FORCES_PROPERTY(range1Force, 11)
+CONSTRAINT_FORCES_PROPERTY(range2Force, 12)
+CONSTRAINT_FORCES_PROPERTY(angle1, 13)
+CONSTRAINT_FORCES_PROPERTY(angle2, 14)
+CONSTRAINT_FORCES_PROPERTY(currentSpeed1, 15)
+CONSTRAINT_FORCES_PROPERTY(currentSpeed2, 16)
+
+STUB_UPCAST(agx, FrictionModel, FrictionModel, Referenced)
+
+// No step has solved a normal force at the point, so its friction bounds are the empty range.
+EXPORT void CSharp_agx_FrictionModel_initialize(FrictionModel* model, void* geometryContact, uint32_t pointIndex, double dt, RangeReal* boundU, RangeReal* boundV) {
+  STUB_NOT_NULL(geometryContact, "geometryContact");
+  STUB_NOT_NULL(boundU, "ret_boundU");
+  STUB_NOT_NULL(boundV, "ret_boundV");
+  *boundU = *boundV = RangeReal();
+}
+
+EXPORT NLMCPCallback* CSharp_agx_FrictionModel_getNLMCPCallback(FrictionModel* model) { return model->getNLMCPCallback(); }
+
+STUB_UPCAST(agx, ScaleBoxFrictionModel, ScaleBoxFrictionModel, FrictionModel)
+STUB_DELETE_REFERENCED(agx, ScaleBoxFrictionModel, ScaleBoxFrictionModel)
+EXPORT ScaleBoxFrictionModel* CSharp_agx_new_ScaleBoxFrictionModel__SWIG_0(int solveType) { return stub::owned(new ScaleBoxFrictionModel(solveType)); }
+EXPORT ScaleBoxFrictionModel* CSharp_agx_new_ScaleBoxFrictionModel__SWIG_1() { return stub::owned(new ScaleBoxFrictionModel()); }
+
+EXPORT void CSharp_agx_ScaleBoxFrictionModel_initialize(ScaleBoxFrictionModel* model, void* geometryContact, uint32_t pointIndex, double dt, RangeReal* boundU, RangeReal* boundV) {
+  CSharp_agx_FrictionModel_initialize(model, geometryContact, pointIndex, dt, boundU, boundV);
+}
+
+EXPORT NLMCPCallback* CSharp_agx_ScaleBoxFrictionModel_getNLMCPCallback(ScaleBoxFrictionModel* model) { return model->getNLMCPCallback(); }
+
+STUB_UPCAST(agx, IterativeProjectedConeFriction, IterativeProjectedConeFriction, ScaleBoxFrictionModel)
+STUB_DELETE_REFERENCED(agx, IterativeProjectedConeFriction, IterativeProjectedConeFriction)
+EXPORT IterativeProjectedConeFriction* CSharp_agx_new_IterativeProjectedConeFriction__SWIG_0(int solveType) { return stub::owned(new IterativeProjectedConeFriction(solveType)); }
+EXPORT IterativeProjectedConeFriction* CSharp_agx_new_IterativeProjectedConeFriction__SWIG_1() { return stub::owned(new IterativeProjectedConeFriction()); }
+
+EXPORT InvalidIndexStruct* CSharp_agx_new_InvalidIndexStruct() { return new InvalidIndexStruct(); }
+STUB_DELETE(agx, InvalidIndexStruct, InvalidIndexStruct)
