@@ -386,3 +386,12 @@ EXPORT IterativeProjectedConeFriction* CSharp_agx_new_IterativeProjectedConeFric
 
 EXPORT InvalidIndexStruct* CSharp_agx_new_InvalidIndexStruct() { return new InvalidIndexStruct(); }
 STUB_DELETE(agx, InvalidIndexStruct, InvalidIndexStruct)
+
+EXPORT Material* CSharp_agx_new_Material(const char* name) { return stub::owned(new Material(stub::strIn(name))); }
+STUB_DELETE_REFERENCED(agx, Material, Material)
+STUB_UPCAST(agx, Material, Material, agxObject)
+EXPORT char* CSharp_agx_Material_getName(Material* material) { return stub::strOut(material->name); }
+
+EXPORT ContactMaterial* CSharp_agx_new_ContactMaterial(Material* m1, Material* m2) { return stub::owned(new ContactMaterial(m1, m2)); }
+STUB_DELETE_REFERENCED(agx, ContactMaterial, ContactMaterial)
+STUB_UPCAST(agx, ContactMaterial, ContactMaterial, Referenced)

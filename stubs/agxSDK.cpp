@@ -6,3 +6,226 @@ using namespace agxSDK;
 
 EXPORT Simulation* CSharp_agxSDK_new_Simulation() { return stub::owned(new Simulation()); }
 STUB_DELETE_REFERENCED(agxSDK, Simulation, Simulation)
+
+#include <algorithm>
+#include <condition_variable>
+#include <mutex>
+#include <thread>
+
+namespace agxSDK {
+  struct MaterialManager : agx::Component {
+    agx::ref_ptr<agx::Material> defaultMaterial = new agx::Material("DefaultMaterial");
+    std::vector<agx::ref_ptr<agx::Material>> materials{defaultMaterial};
+    std::vector<agx::ref_ptr<agx::ContactMaterial>> contactMaterials;
+  };
+
+  // Reference counted, so that a StatisticsData property can hold the data a caller gives it.
+  template <class T> struct StatisticsListenerData : agx::Referenced {
+    std::string id;
+    T value = 0;
+    double time = 0;
+    bool stored = false;
+    uint64_t bodies[2] = {}, geometries[2] = {};
+
+    StatisticsListenerData(const std::string& i) : id(i) {}
+
+    void reset(T val = 0) {
+      value = val;
+      time = 0;
+      stored = false;
+      bodies[0] = bodies[1] = geometries[0] = geometries[1] = 0;
+    }
+
+    T compareAndStore(bool max, double t, T val, agx::RigidBody* b1, agx::RigidBody* b2, agxCollide::Geometry* g1, agxCollide::Geometry* g2) {
+      if (!stored || (max ? val > value : val < value)) {
+        stored = true;
+        time = t;
+        value = val;
+        bodies[0] = (uintptr_t)b1;
+        bodies[1] = (uintptr_t)b2;
+        geometries[0] = (uintptr_t)g1;
+        geometries[1] = (uintptr_t)g2;
+      }
+      return value;
+    }
+  };
+
+  typedef StatisticsListenerData<uint32_t> UInt32StatisticsListenerData;
+  typedef StatisticsListenerData<double> RealStatisticsListenerData;
+
+#define STATISTICS_DATA_PROPERTIES(X) \
+  X(UInt32, numShapes) X(UInt32, numBodies) X(UInt32, numConstraints) X(UInt32, maxNumContactsPerTimestep) \
+  X(UInt32, numContacts) X(UInt32, totalNumContacts) X(UInt32, numTriangles) X(Real, maxLinearSpeed) \
+  X(Real, maxAngularSpeed) X(Real, maxContactSpeed) X(Real, maxPenetrationDepth) X(Real, minContactFeature) \
+  X(Real, maxContactSpeedFeatureRatio) X(Real, maxFeatureSpeed) X(Real, maxFeature) X(Real, minFeature)
+#define STATISTICS_DATA_MEMBER(Kind, name) agx::ref_ptr<Kind##StatisticsListenerData> name = new Kind##StatisticsListenerData(#name);
+#define STATISTICS_DATA_RESET(Kind, name) if (name) name->reset();
+
+  struct StatisticsData : agx::Referenced {
+    STATISTICS_DATA_PROPERTIES(STATISTICS_DATA_MEMBER)
+    agx::ref_ptr<Simulation> simulation;
+    agx::ref_ptr<agx::Component> dataRoot = new agx::Component();
+    void reset() { STATISTICS_DATA_PROPERTIES(STATISTICS_DATA_RESET) }
+  };
+
+  // The step lock is counted and owned by a thread rather than a std::mutex: a ScopedStepLock may
+  // be released on another thread (the finalizer's), and its own thread may take it again.
+  struct SimulationController : agx::Referenced {
+    std::mutex mutex;
+    std::condition_variable released;
+    std::thread::id owner;
+    int depth = 0;
+
+    void lockStep() {
+      std::unique_lock<std::mutex> guard(mutex);
+      released.wait(guard, [this] { return depth == 0 || owner == std::this_thread::get_id(); });
+      owner = std::this_thread::get_id();
+      depth++;
+    }
+
+    void unlockStep() {
+      std::lock_guard<std::mutex> guard(mutex);
+      if (--depth == 0)
+        released.notify_all();
+    }
+  };
+
+  struct ScopedStepLock {
+    agx::ref_ptr<SimulationController> controller;
+    ScopedStepLock(SimulationController* c) : controller(c) {
+      if (c)
+        c->lockStep();
+    }
+    ~ScopedStepLock() {
+      if (controller)
+        controller->unlockStep();
+    }
+  };
+}
+
+template <class T> static bool materialManagerAdd(std::vector<agx::ref_ptr<T>>& list, T* item) {
+  if (!item || std::find(list.begin(), list.end(), item) != list.end())
+    return false;
+  list.push_back(item);
+  return true;
+}
+
+template <class T> static bool materialManagerRemove(std::vector<agx::ref_ptr<T>>& list, T* item) {
+  auto it = std::find(list.begin(), list.end(), item);
+  if (!item || it == list.end())
+    return false;
+  list.erase(it);
+  return true;
+}
+
+static agx::ContactMaterial* materialManagerFindContact(MaterialManager* manager, agx::Material* m1, agx::Material* m2) {
+  for (agx::ContactMaterial* cm : manager->contactMaterials) {
+    if ((cm->materials[0] == m1 && cm->materials[1] == m2) || (cm->materials[0] == m2 && cm->materials[1] == m1))
+      return cm;
+  }
+  return nullptr;
+}
+
+// No contact material is made for a missing material.
+static agx::ContactMaterial* materialManagerGetOrCreate(MaterialManager* manager, agx::Material* m1, agx::Material* m2) {
+  agx::ContactMaterial* cm = materialManagerFindContact(manager, m1, m2);
+  if (!cm && m1 && m2) {
+    cm = new agx::ContactMaterial(m1, m2);
+    manager->contactMaterials.push_back(cm);
+  }
+  return cm;
+}
+
+STUB_UPCAST(agxSDK, MaterialManager, MaterialManager, agx::Component)
+EXPORT MaterialManager* CSharp_agxSDK_new_MaterialManager() { return stub::owned(new MaterialManager()); }
+STUB_DELETE_REFERENCED(agxSDK, MaterialManager, MaterialManager)
+EXPORT void CSharp_agxSDK_MaterialManager_calculateContactMaterial(agx::ContactMaterial* cm) { if (cm) cm->calculate(); }
+EXPORT unsigned int CSharp_agxSDK_MaterialManager_add__SWIG_0(MaterialManager* manager, agx::Material* material) { return materialManagerAdd(manager->materials, material); }
+
+// The manager keeps one contact material a pair: a new one for a known pair replaces the old one.
+EXPORT unsigned int CSharp_agxSDK_MaterialManager_add__SWIG_1(MaterialManager* manager, agx::ContactMaterial* cm) {
+  agx::ContactMaterial* old = cm ? materialManagerFindContact(manager, cm->materials[0], cm->materials[1]) : nullptr;
+  if (!cm || old == cm)
+    return false;
+  materialManagerRemove(manager->contactMaterials, old);
+  manager->contactMaterials.push_back(cm);
+  return true;
+}
+
+EXPORT unsigned int CSharp_agxSDK_MaterialManager_remove__SWIG_0(MaterialManager* manager, agx::Material* material) { return materialManagerRemove(manager->materials, material); }
+EXPORT unsigned int CSharp_agxSDK_MaterialManager_remove__SWIG_1(MaterialManager* manager, agx::ContactMaterial* cm) { return materialManagerRemove(manager->contactMaterials, cm); }
+EXPORT agx::ContactMaterial* CSharp_agxSDK_MaterialManager_getOrCreateContactMaterial__SWIG_0(MaterialManager* manager, agx::Material* m1, agx::Material* m2) { return materialManagerGetOrCreate(manager, m1, m2); }
+EXPORT agx::ContactMaterial* CSharp_agxSDK_MaterialManager_getContactMaterial(MaterialManager* manager, agx::Material* m1, agx::Material* m2) { return materialManagerFindContact(manager, m1, m2); }
+
+EXPORT agx::Material* CSharp_agxSDK_MaterialManager_getMaterial__SWIG_0(MaterialManager* manager, const char* name) {
+  STUB_NOT_NULL(name, "name", nullptr);
+  for (agx::Material* material : manager->materials) {
+    if (material->name == name)
+      return material;
+  }
+  return nullptr;
+}
+
+EXPORT agx::Material* CSharp_agxSDK_MaterialManager_getDefaultMaterial(MaterialManager* manager) { return manager->defaultMaterial; }
+
+// Nothing in this API turns contact reduction on, so this answers false.
+EXPORT unsigned int CSharp_agxSDK_MaterialManager_hasMaterialsWithContactReduction(MaterialManager* manager) {
+  return std::any_of(manager->contactMaterials.begin(), manager->contactMaterials.end(), [](agx::ContactMaterial* cm) { return cm->contactReduction; });
+}
+
+// A geometry without a material, as every geometry of this API is, meets with the default one.
+EXPORT agx::ContactMaterial* CSharp_agxSDK_MaterialManager_getOrCreateContactMaterial__SWIG_1(MaterialManager* manager, agxCollide::GeometryContact* contact) {
+  if (!contact)
+    return nullptr;
+  agx::Material* m[2];
+  for (int i = 0; i < 2; ++i)
+    m[i] = contact->geometries[i] && contact->geometries[i]->material ? contact->geometries[i]->material : manager->defaultMaterial.get();
+  return materialManagerGetOrCreate(manager, m[0], m[1]);
+}
+
+#define STATISTICS_LISTENER_DATA(Name, T) \
+  EXPORT Name* CSharp_agxSDK_new_##Name(StatisticsData* parent, const char* id) { \
+    STUB_NOT_NULL(id, "id", nullptr); \
+    return stub::owned(new Name(id)); \
+  } \
+  STUB_DELETE_REFERENCED(agxSDK, Name, Name) \
+  EXPORT double CSharp_agxSDK_##Name##_getTime(Name* d) { return d->time; } \
+  EXPORT uint64_t CSharp_agxSDK_##Name##_getGeometry1(Name* d) { return d->geometries[0]; } \
+  EXPORT uint64_t CSharp_agxSDK_##Name##_getGeometry2(Name* d) { return d->geometries[1]; } \
+  EXPORT uint64_t CSharp_agxSDK_##Name##_getBody1(Name* d) { return d->bodies[0]; } \
+  EXPORT uint64_t CSharp_agxSDK_##Name##_getBody2(Name* d) { return d->bodies[1]; } \
+  EXPORT T CSharp_agxSDK_##Name##_compareAndStoreMax__SWIG_0(Name* d, double t, T val, agx::RigidBody* b1, agx::RigidBody* b2) { return d->compareAndStore(true, t, val, b1, b2, nullptr, nullptr); } \
+  EXPORT T CSharp_agxSDK_##Name##_compareAndStoreMax__SWIG_1(Name* d, double t, T val, agx::RigidBody* b1) { return d->compareAndStore(true, t, val, b1, nullptr, nullptr, nullptr); } \
+  EXPORT T CSharp_agxSDK_##Name##_compareAndStoreMax__SWIG_2(Name* d, double t, T val) { return d->compareAndStore(true, t, val, nullptr, nullptr, nullptr, nullptr); } \
+  EXPORT T CSharp_agxSDK_##Name##_compareAndStoreMax__SWIG_3(Name* d, double t, T val, agxCollide::Geometry* g1, agxCollide::Geometry* g2) { return d->compareAndStore(true, t, val, nullptr, nullptr, g1, g2); } \
+  EXPORT T CSharp_agxSDK_##Name##_compareAndStoreMax__SWIG_4(Name* d, double t, T val, agxCollide::Geometry* g1) { return d->compareAndStore(true, t, val, nullptr, nullptr, g1, nullptr); } \
+  EXPORT T CSharp_agxSDK_##Name##_compareAndStoreMin__SWIG_0(Name* d, double t, T val, agx::RigidBody* b1, agx::RigidBody* b2) { return d->compareAndStore(false, t, val, b1, b2, nullptr, nullptr); } \
+  EXPORT T CSharp_agxSDK_##Name##_compareAndStoreMin__SWIG_1(Name* d, double t, T val, agx::RigidBody* b1) { return d->compareAndStore(false, t, val, b1, nullptr, nullptr, nullptr); } \
+  EXPORT T CSharp_agxSDK_##Name##_compareAndStoreMin__SWIG_2(Name* d, double t, T val, agxCollide::Geometry* g1, agxCollide::Geometry* g2) { return d->compareAndStore(false, t, val, nullptr, nullptr, g1, g2); } \
+  EXPORT T CSharp_agxSDK_##Name##_compareAndStoreMin__SWIG_3(Name* d, double t, T val, agxCollide::Geometry* g1) { return d->compareAndStore(false, t, val, nullptr, nullptr, g1, nullptr); } \
+  EXPORT T CSharp_agxSDK_##Name##_get(Name* d) { return d->value; } \
+  EXPORT void CSharp_agxSDK_##Name##_inc(Name* d) { d->value += 1; } \
+  EXPORT void CSharp_agxSDK_##Name##_set__SWIG_0(Name* d, T val) { d->value = val; } \
+  EXPORT void CSharp_agxSDK_##Name##_set__SWIG_1(Name* d, double t, T val) { d->time = t; d->value = val; } \
+  EXPORT void CSharp_agxSDK_##Name##_reset__SWIG_0(Name* d, T val) { d->reset(val); } \
+  EXPORT void CSharp_agxSDK_##Name##_reset__SWIG_1(Name* d) { d->reset(); }
+
+STATISTICS_LISTENER_DATA(UInt32StatisticsListenerData, uint32_t)
+STATISTICS_LISTENER_DATA(RealStatisticsListenerData, double)
+
+STUB_UPCAST(agxSDK, StatisticsData, StatisticsData, agx::Referenced)
+EXPORT StatisticsData* CSharp_agxSDK_new_StatisticsData() { return stub::owned(new StatisticsData()); }
+EXPORT void CSharp_agxSDK_StatisticsData_reset(StatisticsData* data) { data->reset(); }
+EXPORT void CSharp_agxSDK_StatisticsData_setSimulation(StatisticsData* data, Simulation* simulation) { data->simulation = simulation; }
+EXPORT Simulation* CSharp_agxSDK_StatisticsData_getSimulation(StatisticsData* data) { return data->simulation; }
+EXPORT agx::Component* CSharp_agxSDK_StatisticsData_getDataRoot(StatisticsData* data) { return data->dataRoot; }
+
+#define STATISTICS_DATA_PROPERTY(Kind, name) \
+  EXPORT void CSharp_agxSDK_StatisticsData_##name##_set(StatisticsData* data, Kind##StatisticsListenerData* value) { data->name = value; } \
+  EXPORT Kind##StatisticsListenerData* CSharp_agxSDK_StatisticsData_##name##_get(StatisticsData* data) { return data->name; }
+STATISTICS_DATA_PROPERTIES(STATISTICS_DATA_PROPERTY)
+
+EXPORT SimulationController* CSharp_agxSDK_new_SimulationController() { return stub::owned(new SimulationController()); }
+STUB_DELETE_REFERENCED(agxSDK, SimulationController, SimulationController)
+EXPORT ScopedStepLock* CSharp_agxSDK_new_ScopedStepLock(SimulationController* controller) { return new ScopedStepLock(controller); }
+STUB_DELETE(agxSDK, ScopedStepLock, ScopedStepLock)

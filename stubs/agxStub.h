@@ -184,3 +184,35 @@ namespace stub {
   EXPORT void CSharp_##module##_delete_##Name(Type* p) { agx::unref(p); }
 #define STUB_DELETE(module, Name, Type) \
   EXPORT void CSharp_##module##_delete_##Name(Type* p) { delete p; }
+
+namespace agx {
+  // The few parameters that a contact material derives from its two materials.
+  struct Material : agxObject {
+    std::string name;
+    double friction = 0.5, restitution = 0.5, youngsModulus = 1e8;
+    Material(const std::string& n) : name(n) {}
+  };
+
+  struct ContactMaterial : Referenced {
+    ref_ptr<Material> materials[2];
+    double friction = 0, restitution = 0, youngsModulus = 0;
+    bool contactReduction = false;
+
+    ContactMaterial(Material* m1, Material* m2) {
+      materials[0] = m1;
+      materials[1] = m2;
+      calculate();
+    }
+
+    // Geometric means for friction and restitution; the two stiffnesses act in series.
+    void calculate() {
+      if (!materials[0] || !materials[1])
+        return;
+      const Material& a = *materials[0];
+      const Material& b = *materials[1];
+      friction = std::sqrt(a.friction * b.friction);
+      restitution = std::sqrt(a.restitution * b.restitution);
+      youngsModulus = a.youngsModulus * b.youngsModulus / (a.youngsModulus + b.youngsModulus);
+    }
+  };
+}
