@@ -74,3 +74,106 @@ STUB_DELETE_REFERENCED(agxControl, ParticleEmitterAction, ParticleEmitterAction)
 STUB_UPCAST(agxControl, ParticleEmitterAction, ParticleEmitterAction, Action)
 // Nothing in this API gives the action an emitter, so this answers null.
 EXPORT agx::ParticleEmitter* CSharp_agxControl_ParticleEmitterAction_getParticleEmitter(ParticleEmitterAction* action) { return action->emitter; }
+
+namespace agxControl {
+  struct ParticleContactDumper : agxModel::SensorOperation {
+    stub::ParticleContactDumpFile dump;
+    void triggerParticleEvent(double t, agxSDK::Simulation*, void*, agx::ParticleData*, void*, agxModel::EventSensor*) override { dump.append(t); }
+    void update(double) override { dump.out.flush(); }
+  };
+
+  // It removes the particles of particle events, of which the stand-in has none.
+  struct RemoveParticles : agxModel::SensorOperation {};
+
+  // Both act on the body of the contact's geometry that is not the sensor's; the stand-in's
+  // geometries carry no body, so their triggerEvent changes nothing.
+  struct RemoveRigidBody : agxModel::SensorOperation {};
+
+  struct SetVelocityOperation : agxModel::SensorOperation {
+    agx::Vec3 velocity, angularVelocity;
+  };
+
+  struct ReplaceParticleMaterialOperation : agxModel::SensorOperation {
+    std::string materialName;
+  };
+}
+
+using namespace agxControl;
+
+STUB_UPCAST(agxControl, ParticleContactDumper, ParticleContactDumper, agxModel::SensorOperation)
+STUB_DELETE_REFERENCED(agxControl, ParticleContactDumper, ParticleContactDumper)
+STUB_SENSOR_EVENT_NEW(agxControl, ParticleContactDumper, ParticleContactDumper, 0, 1)
+EXPORT ParticleContactDumper* CSharp_agxControl_new_ParticleContactDumper__SWIG_2(const char* name, const char* filepath, uint32_t samplingStride) { return stub::newParticleContactDumper<ParticleContactDumper>(name, filepath, samplingStride); }
+EXPORT ParticleContactDumper* CSharp_agxControl_new_ParticleContactDumper__SWIG_3(const char* name, const char* filepath) { return stub::newParticleContactDumper<ParticleContactDumper>(name, filepath, 1); }
+
+EXPORT void CSharp_agxControl_ParticleContactDumper_createFileName(ParticleContactDumper* d, const char* filePath) {
+  STUB_NOT_NULL(filePath, "filePath");
+  d->dump.createFileName(filePath);
+}
+
+EXPORT const char* CSharp_agxControl_ParticleContactDumper_generateDateStamp(ParticleContactDumper* d) { return d->dump.dateStamp().c_str(); }
+STUB_SENSOR_PARTICLE_EVENT(agxControl, ParticleContactDumper, ParticleContactDumper, "contact", "particleData", "arg4")
+EXPORT agx::Name* CSharp_agxControl_ParticleContactDumper_getFilePath(ParticleContactDumper* d) { return &d->dump.path; }
+EXPORT void CSharp_agxControl_ParticleContactDumper_update(ParticleContactDumper* d, double t) { d->update(t); }
+
+STUB_UPCAST(agxControl, RemoveParticles, RemoveParticles, agxModel::SensorOperation)
+STUB_DELETE_REFERENCED(agxControl, RemoveParticles, RemoveParticles)
+STUB_SENSOR_EVENT_NEW(agxControl, RemoveParticles, RemoveParticles, 0, 1)
+STUB_SENSOR_PARTICLE_EVENT(agxControl, RemoveParticles, RemoveParticles, "contact", "particleData", "arg4")
+
+STUB_UPCAST(agxControl, RemoveRigidBody, RemoveRigidBody, agxModel::SensorOperation)
+STUB_SENSOR_EVENT_NEW(agxControl, RemoveRigidBody, RemoveRigidBody, 0, 1)
+STUB_SENSOR_TRIGGER_EVENT(agxControl, RemoveRigidBody, RemoveRigidBody)
+
+STUB_UPCAST(agxControl, ReplaceParticleMaterialOperation, ReplaceParticleMaterialOperation, agxModel::SensorOperation)
+STUB_DELETE_REFERENCED(agxControl, ReplaceParticleMaterialOperation, ReplaceParticleMaterialOperation)
+STUB_SENSOR_EVENT_NEW(agxControl, ReplaceParticleMaterialOperation, ReplaceParticleMaterialOperation, 0, 1)
+
+EXPORT ReplaceParticleMaterialOperation* CSharp_agxControl_new_ReplaceParticleMaterialOperation__SWIG_2(const char* name, const char* materialName) {
+  STUB_NOT_NULL(name, "name", nullptr);
+  STUB_NOT_NULL(materialName, "materialName", nullptr);
+  ReplaceParticleMaterialOperation* op = agxModel::newSensorEvent<ReplaceParticleMaterialOperation>(name);
+  op->materialName = materialName;
+  return op;
+}
+
+STUB_SENSOR_PARTICLE_EVENT(agxControl, ReplaceParticleMaterialOperation, ReplaceParticleMaterialOperation, "contact", "particleData", "geometryData")
+
+// "mateiral" is the name of the C# parameter.
+EXPORT void CSharp_agxControl_ReplaceParticleMaterialOperation_setMaterialName(ReplaceParticleMaterialOperation* op, const char* material) {
+  STUB_NOT_NULL(material, "mateiral");
+  op->materialName = material;
+}
+
+EXPORT char* CSharp_agxControl_ReplaceParticleMaterialOperation_getMaterialName(ReplaceParticleMaterialOperation* op) { return stub::strOut(op->materialName); }
+
+STUB_UPCAST(agxControl, SetVelocityOperation, SetVelocityOperation, agxModel::SensorOperation)
+STUB_DELETE_REFERENCED(agxControl, SetVelocityOperation, SetVelocityOperation)
+STUB_SENSOR_EVENT_NEW(agxControl, SetVelocityOperation, SetVelocityOperation, 0, 1)
+
+EXPORT SetVelocityOperation* CSharp_agxControl_new_SetVelocityOperation__SWIG_2(const char* name, agx::Vec3* velocity, agx::Vec3* angularVelocity) {
+  STUB_NOT_NULL(name, "name", nullptr);
+  STUB_NOT_NULL(velocity, "velocity", nullptr);
+  STUB_NOT_NULL(angularVelocity, "angularVelocity", nullptr);
+  SetVelocityOperation* op = agxModel::newSensorEvent<SetVelocityOperation>(name);
+  op->velocity = *velocity;
+  op->angularVelocity = *angularVelocity;
+  return op;
+}
+
+STUB_SENSOR_PARTICLE_EVENT(agxControl, SetVelocityOperation, SetVelocityOperation, "contact", "particleData", "geometryData")
+STUB_SENSOR_TRIGGER_EVENT(agxControl, SetVelocityOperation, SetVelocityOperation)
+
+EXPORT void CSharp_agxControl_SetVelocityOperation_setVelocity(SetVelocityOperation* op, agx::Vec3* velocity) {
+  STUB_NOT_NULL(velocity, "velocity");
+  op->velocity = *velocity;
+}
+
+// The C# parameter of setAngularVelocity is also named velocity.
+EXPORT void CSharp_agxControl_SetVelocityOperation_setAngularVelocity(SetVelocityOperation* op, agx::Vec3* velocity) {
+  STUB_NOT_NULL(velocity, "velocity");
+  op->angularVelocity = *velocity;
+}
+
+EXPORT agx::Vec3* CSharp_agxControl_SetVelocityOperation_getVelocity(SetVelocityOperation* op) { return &op->velocity; }
+EXPORT agx::Vec3* CSharp_agxControl_SetVelocityOperation_getAngularVelocity(SetVelocityOperation* op) { return &op->angularVelocity; }

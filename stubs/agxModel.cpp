@@ -365,3 +365,169 @@ EXPORT unsigned int CSharp_agxModel_Differential_connect__SWIG_1(Differential* d
 EXPORT unsigned int CSharp_agxModel_Differential_disconnect(Differential* differential, Unit* other) { return differential->disconnect(other); }
 EXPORT void CSharp_agxModel_Differential_setLock(Differential* differential, unsigned int enable) { differential->locked = enable; }
 EXPORT unsigned int CSharp_agxModel_Differential_removeNotification(Differential* differential) { return differential->removeNotification(); }
+
+namespace agxModel {
+  struct TagOperation : SensorOperation {
+    bool executed = false;
+    void triggerEvent(double, agxSDK::Simulation*, agxCollide::GeometryContact*, EventSensor*) override { executed = true; }
+  };
+
+  // It colours the particles of particle events, of which the stand-in has none.
+  struct ColorParticles : SensorOperation {
+    agx::Vec3 color = agx::Vec3(1, 1, 1);
+    bool mixColors = false;
+  };
+
+  struct ParticleContactDumper : SensorOperation {
+    stub::ParticleContactDumpFile dump;
+    void triggerParticleEvent(double t, agxSDK::Simulation*, void*, agx::ParticleData*, void*, EventSensor*) override { dump.append(t); }
+  };
+
+  struct ReplaceParticleMaterialOperation : SensorOperation {
+    std::string materialName;
+  };
+}
+
+using namespace agxModel;
+
+STUB_UPCAST(agxModel, SensorEvent, SensorEvent, agx::Referenced)
+STUB_DELETE_REFERENCED(agxModel, SensorEvent, SensorEvent)
+STUB_SENSOR_EVENT_NEW(agxModel, SensorEvent, SensorEvent, 0, 1)
+EXPORT char* CSharp_agxModel_SensorEvent_getName(SensorEvent* e) { return stub::strOut(e->name); }
+STUB_SENSOR_TRIGGER_EVENT(agxModel, SensorEvent, SensorEvent)
+STUB_SENSOR_PARTICLE_EVENT(agxModel, SensorEvent, SensorEvent, "contact", "particleData", "geometryData")
+
+STUB_UPCAST(agxModel, SensorOperation, SensorOperation, SensorEvent)
+EXPORT void CSharp_agxModel_SensorOperation_update(SensorOperation* op, double t) { op->update(t); }
+
+STUB_UPCAST(agxModel, TagOperation, TagOperation, SensorOperation)
+STUB_DELETE_REFERENCED(agxModel, TagOperation, TagOperation)
+STUB_SENSOR_EVENT_NEW(agxModel, TagOperation, TagOperation, 0, 1)
+STUB_SENSOR_TRIGGER_EVENT(agxModel, TagOperation, TagOperation)
+STUB_SENSOR_PARTICLE_EVENT(agxModel, TagOperation, TagOperation, "arg2", "arg3", "arg4")
+EXPORT unsigned int CSharp_agxModel_TagOperation_isExecuted(TagOperation* op) { return op->executed; }
+
+STUB_UPCAST(agxModel, ColorParticles, ColorParticles, SensorOperation)
+STUB_DELETE_REFERENCED(agxModel, ColorParticles, ColorParticles)
+
+static ColorParticles* newColorParticles(const char* name, agx::Vec3* color, bool mixColors) {
+  STUB_NOT_NULL(name, "name", nullptr);
+  STUB_NOT_NULL(color, "color", nullptr);
+  ColorParticles* op = newSensorEvent<ColorParticles>(name);
+  op->color = *color;
+  op->mixColors = mixColors;
+  return op;
+}
+
+EXPORT ColorParticles* CSharp_agxModel_new_ColorParticles__SWIG_0(const char* name, agx::Vec3* color, unsigned int mixColors) { return newColorParticles(name, color, mixColors); }
+EXPORT ColorParticles* CSharp_agxModel_new_ColorParticles__SWIG_1(const char* name, agx::Vec3* color) { return newColorParticles(name, color, false); }
+STUB_SENSOR_EVENT_NEW(agxModel, ColorParticles, ColorParticles, 2, 3)
+STUB_SENSOR_PARTICLE_EVENT(agxModel, ColorParticles, ColorParticles, "contact", "particleData", "arg4")
+EXPORT unsigned int CSharp_agxModel_ColorParticles_getEnableMixColors(ColorParticles* op) { return op->mixColors; }
+EXPORT void CSharp_agxModel_ColorParticles_setEnableMixColors(ColorParticles* op, unsigned int mixColors) { op->mixColors = mixColors; }
+EXPORT agx::Vec3* CSharp_agxModel_ColorParticles_getColor(ColorParticles* op) { return &op->color; }
+
+STUB_UPCAST(agxModel, ParticleContactDumper, ParticleContactDumper, SensorOperation)
+STUB_DELETE_REFERENCED(agxModel, ParticleContactDumper, ParticleContactDumper)
+STUB_SENSOR_EVENT_NEW(agxModel, ParticleContactDumper, ParticleContactDumper, 0, 1)
+EXPORT ParticleContactDumper* CSharp_agxModel_new_ParticleContactDumper__SWIG_2(const char* name, const char* filepath) { return stub::newParticleContactDumper<ParticleContactDumper>(name, filepath, 1); }
+
+EXPORT void CSharp_agxModel_ParticleContactDumper_createFileName(ParticleContactDumper* d, const char* filePath) {
+  STUB_NOT_NULL(filePath, "filePath");
+  d->dump.createFileName(filePath);
+}
+
+EXPORT char* CSharp_agxModel_ParticleContactDumper_generateDateStamp(ParticleContactDumper* d) { return stub::strOut(d->dump.dateStamp()); }
+STUB_SENSOR_PARTICLE_EVENT(agxModel, ParticleContactDumper, ParticleContactDumper, "contact", "particleData", "arg4")
+EXPORT agx::Name* CSharp_agxModel_ParticleContactDumper_getFilePath(ParticleContactDumper* d) { return &d->dump.path; }
+
+STUB_UPCAST(agxModel, ReplaceParticleMaterialOperation, ReplaceParticleMaterialOperation, SensorOperation)
+STUB_DELETE_REFERENCED(agxModel, ReplaceParticleMaterialOperation, ReplaceParticleMaterialOperation)
+STUB_SENSOR_EVENT_NEW(agxModel, ReplaceParticleMaterialOperation, ReplaceParticleMaterialOperation, 0, 1)
+
+EXPORT ReplaceParticleMaterialOperation* CSharp_agxModel_new_ReplaceParticleMaterialOperation__SWIG_2(const char* name, const char* materialName) {
+  STUB_NOT_NULL(name, "name", nullptr);
+  STUB_NOT_NULL(materialName, "materialName", nullptr);
+  ReplaceParticleMaterialOperation* op = newSensorEvent<ReplaceParticleMaterialOperation>(name);
+  op->materialName = materialName;
+  return op;
+}
+
+STUB_SENSOR_PARTICLE_EVENT(agxModel, ReplaceParticleMaterialOperation, ReplaceParticleMaterialOperation, "contact", "particleData", "geometryData")
+
+// "mateiral" is the name of the C# parameter.
+EXPORT void CSharp_agxModel_ReplaceParticleMaterialOperation_setMaterialName(ReplaceParticleMaterialOperation* op, const char* material) {
+  STUB_NOT_NULL(material, "mateiral");
+  op->materialName = material;
+}
+
+EXPORT char* CSharp_agxModel_ReplaceParticleMaterialOperation_getMaterialName(ReplaceParticleMaterialOperation* op) { return stub::strOut(op->materialName); }
+
+STUB_UPCAST(agxModel, EventSensor, EventSensor, agxSDK::StepEventListener)
+STUB_DELETE_REFERENCED(agxModel, EventSensor, EventSensor)
+
+// The stand-in's sensor makes no use of its own priority, so the constructors that take one drop it.
+static EventSensor* newEventSensor(agxCollide::Geometry* geometry) {
+  EventSensor* sensor = stub::owned(new EventSensor());
+  sensor->geometry = geometry;
+  return sensor;
+}
+
+EXPORT EventSensor* CSharp_agxModel_new_EventSensor__SWIG_0() { return newEventSensor(nullptr); }
+EXPORT EventSensor* CSharp_agxModel_new_EventSensor__SWIG_1(int) { return newEventSensor(nullptr); }
+EXPORT EventSensor* CSharp_agxModel_new_EventSensor__SWIG_2(agxCollide::Geometry* geometry) { return newEventSensor(geometry); }
+EXPORT EventSensor* CSharp_agxModel_new_EventSensor__SWIG_3(agxCollide::Geometry* geometry, int) { return newEventSensor(geometry); }
+
+EXPORT void CSharp_agxModel_EventSensor_addGroup__SWIG_0(EventSensor* s, const char* group) {
+  STUB_NOT_NULL(group, "group");
+  s->groupNames.insert(group);
+}
+
+EXPORT void CSharp_agxModel_EventSensor_removeGroup__SWIG_0(EventSensor* s, const char* group) {
+  STUB_NOT_NULL(group, "group");
+  s->groupNames.erase(group);
+}
+
+EXPORT unsigned int CSharp_agxModel_EventSensor_hasGroup__SWIG_0(EventSensor* s, const char* group) {
+  STUB_NOT_NULL(group, "group", false);
+  return s->groupNames.count(group);
+}
+
+EXPORT void CSharp_agxModel_EventSensor_addGroup__SWIG_1(EventSensor* s, uint32_t group) { s->groupIds.insert(group); }
+EXPORT void CSharp_agxModel_EventSensor_removeGroup__SWIG_1(EventSensor* s, uint32_t group) { s->groupIds.erase(group); }
+EXPORT unsigned int CSharp_agxModel_EventSensor_hasGroup__SWIG_1(EventSensor* s, uint32_t group) { return s->groupIds.count(group); }
+
+EXPORT void CSharp_agxModel_EventSensor_removeAllGroups(EventSensor* s) {
+  s->groupNames.clear();
+  s->groupIds.clear();
+}
+
+EXPORT unsigned int CSharp_agxModel_EventSensor_addSensorEvent__SWIG_0(EventSensor* s, SensorEvent* e, int prio) { return s->events.add(e, prio); }
+EXPORT unsigned int CSharp_agxModel_EventSensor_addSensorEvent__SWIG_1(EventSensor* s, SensorEvent* e) { return s->events.add(e, stub::defaultEventPriority); }
+EXPORT unsigned int CSharp_agxModel_EventSensor_removeSensorEvent(EventSensor* s, SensorEvent* e) { return s->events.remove(e); }
+
+EXPORT void* CSharp_agxModel_EventSensor_getSensorEvents(EventSensor* s) {
+  s->eventView.clear();
+  for (auto& item : s->events.items)
+    s->eventView.push_back(item.first);
+  return &s->eventView;
+}
+
+#define EVENT_SENSOR_PROPERTY(Name, T, member) \
+  EXPORT void CSharp_agxModel_EventSensor_set##Name(EventSensor* s, T value) { s->member = value; } \
+  EXPORT T CSharp_agxModel_EventSensor_get##Name(EventSensor* s) { return s->member; }
+EVENT_SENSOR_PROPERTY(Geometry, agxCollide::Geometry*, geometry)
+EVENT_SENSOR_PROPERTY(TriggerFlag, int, triggerFlag)
+EVENT_SENSOR_PROPERTY(CollisionMask, int, collisionMask)
+EVENT_SENSOR_PROPERTY(EnableBlocker, unsigned int, blocker)
+
+EXPORT unsigned int CSharp_agxModel_EventSensor_isForbiddenGeometry(EventSensor* s, agxCollide::Geometry* g) { return s->isForbiddenGeometry(g); }
+// No particles exist in the stand-in, so none is forbidden.
+EXPORT unsigned int CSharp_agxModel_EventSensor_isForbiddenParticle(EventSensor*, uint32_t) { return false; }
+EXPORT void CSharp_agxModel_EventSensor_preCollide(EventSensor* s, double t) { s->preCollide(t); }
+EXPORT void CSharp_agxModel_EventSensor_pre(EventSensor* s, double t) { s->pre(t); }
+EXPORT void CSharp_agxModel_EventSensor_post(EventSensor* s, double t) { s->post(t); }
+EXPORT void CSharp_agxModel_EventSensor_last(EventSensor* s, double t) { s->last(t); }
+EXPORT void CSharp_agxModel_EventSensor_addNotification(EventSensor* s) { s->addNotification(); }
+EXPORT void CSharp_agxModel_EventSensor_removeNotification(EventSensor* s) { s->removeNotification(); }
+EXPORT unsigned int CSharp_agxModel_EventSensor_hasOnlyReference(EventSensor* s) { return s->refCount == 1; }

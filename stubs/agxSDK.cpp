@@ -229,3 +229,123 @@ EXPORT SimulationController* CSharp_agxSDK_new_SimulationController() { return s
 STUB_DELETE_REFERENCED(agxSDK, SimulationController, SimulationController)
 EXPORT ScopedStepLock* CSharp_agxSDK_new_ScopedStepLock(SimulationController* controller) { return new ScopedStepLock(controller); }
 STUB_DELETE(agxSDK, ScopedStepLock, ScopedStepLock)
+
+namespace agxSDK {
+  struct EventManager : agx::Referenced {
+    agx::ref_ptr<Simulation> simulation;
+    bool detailedStatistics = true;
+    stub::PriorityOrderedRefs<EventListener> listeners;
+
+    bool add(EventListener* listener, int priority) {
+      if (!listeners.add(listener, priority))
+        return false;
+      listener->simulation = simulation;
+      listener->addNotification();
+      return true;
+    }
+
+    template <class L, class F> void each(F f) {
+      auto held = listeners.items;
+      for (auto& item : held)
+        if (L* listener = dynamic_cast<L*>(item.first.get()))
+          f(listener);
+    }
+  };
+
+  struct GeometryFilter {
+    agx::ref_ptr<agxCollide::Geometry> geometries[2];
+    int count = 0;
+
+    bool match(agxCollide::Geometry* a, agxCollide::Geometry* b) const {
+      agxCollide::Geometry* g1 = geometries[0];
+      agxCollide::Geometry* g2 = geometries[1];
+      return count == 0 || (count == 1 && (a == g1 || b == g1)) || (count == 2 && ((a == g1 && b == g2) || (a == g2 && b == g1)));
+    }
+  };
+}
+
+STUB_UPCAST(agxSDK, EventListener, EventListener, agx::Referenced)
+EXPORT void CSharp_agxSDK_EventListener_addNotification(EventListener* l) { l->addNotification(); }
+EXPORT void CSharp_agxSDK_EventListener_removeNotification(EventListener* l) { l->removeNotification(); }
+EXPORT void CSharp_agxSDK_EventListener_setName(EventListener* l, const char* name) { l->name = stub::strIn(name); }
+EXPORT char* CSharp_agxSDK_EventListener_getName(EventListener* l) { return stub::strOut(l->name); }
+
+STUB_UPCAST(agxSDK, StepEventListener, StepEventListener, EventListener)
+EXPORT void CSharp_agxSDK_StepEventListener_preCollide(StepEventListener* l, double t) { l->preCollide(t); }
+EXPORT void CSharp_agxSDK_StepEventListener_pre(StepEventListener* l, double t) { l->pre(t); }
+EXPORT void CSharp_agxSDK_StepEventListener_post(StepEventListener* l, double t) { l->post(t); }
+EXPORT void CSharp_agxSDK_StepEventListener_last(StepEventListener* l, double t) { l->last(t); }
+
+STUB_UPCAST(agxSDK, ContactEventListener, ContactEventListener, EventListener)
+
+STUB_UPCAST(agxSDK, EventManager, EventManager, agx::Referenced)
+
+EXPORT EventManager* CSharp_agxSDK_new_EventManager(Simulation* simulation) {
+  EventManager* manager = stub::owned(new EventManager());
+  manager->simulation = simulation;
+  return manager;
+}
+
+#define EVENT_MANAGER_ADD(Type) \
+  EXPORT unsigned int CSharp_agxSDK_EventManager_add##Type##__SWIG_0(EventManager* m, Type* l, int priority) { return m->add(l, priority); } \
+  EXPORT unsigned int CSharp_agxSDK_EventManager_add##Type##__SWIG_1(EventManager* m, Type* l) { return m->add(l, stub::defaultEventPriority); }
+EVENT_MANAGER_ADD(StepEventListener)
+EVENT_MANAGER_ADD(ContactEventListener)
+EVENT_MANAGER_ADD(EventListener)
+
+EXPORT unsigned int CSharp_agxSDK_EventManager_removeEventListener(EventManager* m, EventListener* l) {
+  if (!m->listeners.contains(l))
+    return false;
+  l->removeNotification();
+  l->simulation = nullptr;
+  return m->listeners.remove(l);
+}
+
+EXPORT EventListener* CSharp_agxSDK_EventManager_getEventListener__SWIG_0(EventManager* m, const char* name) {
+  STUB_NOT_NULL(name, "name", nullptr);
+  for (auto& item : m->listeners.items)
+    if (item.first->name == name)
+      return item.first;
+  return nullptr;
+}
+
+EXPORT void CSharp_agxSDK_EventManager_triggerPreCollideStepEvent(EventManager* m, double t) { m->each<StepEventListener>([t](StepEventListener* l) { l->preCollide(t); }); }
+EXPORT void CSharp_agxSDK_EventManager_triggerPreStepEvent(EventManager* m, double t) { m->each<StepEventListener>([t](StepEventListener* l) { l->pre(t); }); }
+EXPORT void CSharp_agxSDK_EventManager_triggerPostStepEvent(EventManager* m, double t) { m->each<StepEventListener>([t](StepEventListener* l) { l->post(t); }); }
+EXPORT void CSharp_agxSDK_EventManager_triggerLastStepEvent(EventManager* m, double t) { m->each<StepEventListener>([t](StepEventListener* l) { l->last(t); }); }
+
+EXPORT void CSharp_agxSDK_EventManager_triggerContactEventListeners(EventManager* m, double t, agxCollide::GeometryContactPtrVector* contacts) {
+  STUB_NOT_NULL(contacts, "contacts");
+  if (m->simulation)
+    m->simulation->contacts = contacts->contacts;
+  m->each<ContactEventListener>([&](ContactEventListener* l) {
+    for (auto& contact : contacts->contacts)
+      l->contact(t, contact);
+  });
+}
+
+EXPORT void CSharp_agxSDK_EventManager_setEnableDetailedStatisticsReport(EventManager* m, unsigned int enable) { m->detailedStatistics = enable; }
+EXPORT unsigned int CSharp_agxSDK_EventManager_getEnableDetailedStatisticsReport(EventManager* m) { return m->detailedStatistics; }
+
+static GeometryFilter* newGeometryFilter(int count, agxCollide::Geometry* g1, agxCollide::Geometry* g2) {
+  GeometryFilter* filter = new GeometryFilter();
+  filter->count = count;
+  filter->geometries[0] = g1;
+  filter->geometries[1] = g2;
+  return filter;
+}
+
+EXPORT GeometryFilter* CSharp_agxSDK_new_GeometryFilter__SWIG_0() { return newGeometryFilter(0, nullptr, nullptr); }
+EXPORT GeometryFilter* CSharp_agxSDK_new_GeometryFilter__SWIG_1(agxCollide::Geometry* g) { return newGeometryFilter(1, g, nullptr); }
+EXPORT GeometryFilter* CSharp_agxSDK_new_GeometryFilter__SWIG_2(agxCollide::Geometry* g1, agxCollide::Geometry* g2) { return newGeometryFilter(2, g1, g2); }
+STUB_DELETE(agxSDK, GeometryFilter, GeometryFilter)
+
+EXPORT unsigned int CSharp_agxSDK_GeometryFilter_match__SWIG_0(GeometryFilter* f, agxCollide::GeometryContact* cd) {
+  STUB_NOT_NULL(cd, "cd", false);
+  return f->match(cd->geometries[0], cd->geometries[1]);
+}
+
+EXPORT unsigned int CSharp_agxSDK_GeometryFilter_match__SWIG_1(GeometryFilter* f, agxCollide::GeometryPair* geometryPair) {
+  STUB_NOT_NULL(geometryPair, "geometryPair", false);
+  return f->match(geometryPair->geometries[0], geometryPair->geometries[1]);
+}

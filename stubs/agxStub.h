@@ -216,3 +216,185 @@ namespace agx {
     }
   };
 }
+
+#include <ctime>
+#include <fstream>
+#include <set>
+
+namespace stub {
+  // EventManager::DEFAULT_PRIORITY, also the priority of a sensor event added without one.
+  inline constexpr int defaultEventPriority = 50;
+
+  // Held objects in priority order, highest first; equal priorities keep the order of adding.
+  template <class T> struct PriorityOrderedRefs {
+    std::vector<std::pair<agx::ref_ptr<T>, int>> items;
+
+    bool contains(T* p) const {
+      for (auto& item : items)
+        if (item.first.get() == p)
+          return true;
+      return false;
+    }
+
+    bool add(T* p, int priority) {
+      if (!p || contains(p))
+        return false;
+      auto it = items.begin();
+      while (it != items.end() && it->second >= priority)
+        ++it;
+      items.insert(it, {p, priority});
+      return true;
+    }
+
+    bool remove(T* p) {
+      for (auto it = items.begin(); it != items.end(); ++it) {
+        if (it->first.get() == p) {
+          items.erase(it);
+          return true;
+        }
+      }
+      return false;
+    }
+  };
+}
+
+namespace agxSDK {
+  // A listener's simulation is that of the EventManager holding it.
+  struct EventListener : agx::Referenced {
+    std::string name;
+    agx::ref_ptr<Simulation> simulation;
+    virtual void addNotification() {}
+    virtual void removeNotification() {}
+  };
+
+  struct StepEventListener : EventListener {
+    virtual void preCollide(double) {}
+    virtual void pre(double) {}
+    virtual void post(double) {}
+    virtual void last(double) {}
+  };
+
+  struct ContactEventListener : EventListener {
+    virtual void contact(double, agxCollide::GeometryContact*) {}
+  };
+}
+
+namespace agxModel {
+  struct EventSensor;
+
+  struct SensorEvent : agx::Referenced {
+    std::string name;
+    virtual void triggerEvent(double, agxSDK::Simulation*, agxCollide::GeometryContact*, EventSensor*) {}
+    virtual void triggerParticleEvent(double, agxSDK::Simulation*, void*, agx::ParticleData*, void*, EventSensor*) {}
+  };
+
+  struct SensorOperation : SensorEvent {
+    virtual void update(double) {}
+  };
+
+  struct EventSensor : agxSDK::StepEventListener {
+    enum { SENSOR_COLLIDE, SENSOR_PRE_STEP, SENSOR_POST_STEP, SENSOR_LAST_STEP };
+    agx::ref_ptr<agxCollide::Geometry> geometry;
+    int triggerFlag = SENSOR_PRE_STEP, collisionMask = 0;
+    bool blocker = false;
+    std::set<std::string> groupNames;
+    std::set<uint32_t> groupIds;
+    stub::PriorityOrderedRefs<SensorEvent> events;
+    std::vector<SensorEvent*> eventView;
+
+    bool isForbiddenGeometry(agxCollide::Geometry* g) const { return g && g == geometry.get(); }
+
+    // At the stage its flag names, runs every event for each contact of the simulation between the
+    // sensor's geometry and one that is not forbidden.
+    void trigger(int stage, double t) {
+      if (stage != triggerFlag || !simulation || !geometry)
+        return;
+      auto contacts = simulation->contacts;
+      auto sensorEvents = events.items;
+      for (auto& contact : contacts) {
+        agxCollide::Geometry* g1 = contact->geometries[0];
+        agxCollide::Geometry* g2 = contact->geometries[1];
+        agxCollide::Geometry* other = g1 == geometry.get() ? g2 : g2 == geometry.get() ? g1 : nullptr;
+        if (other && !isForbiddenGeometry(other))
+          for (auto& e : sensorEvents)
+            e.first->triggerEvent(t, simulation, contact, this);
+      }
+    }
+
+    void preCollide(double t) override { trigger(SENSOR_COLLIDE, t); }
+    void pre(double t) override { trigger(SENSOR_PRE_STEP, t); }
+    void post(double t) override { trigger(SENSOR_POST_STEP, t); }
+    void last(double t) override { trigger(SENSOR_LAST_STEP, t); }
+  };
+
+  template <class T> T* newSensorEvent(const char* name) {
+    T* e = stub::owned(new T());
+    e->name = stub::strIn(name);
+    return e;
+  }
+}
+
+namespace stub {
+  // The file of a particle contact dumper: a particle event appends a line with its time at every
+  // stride-th event. No call of the API makes one, since the stand-in has no particles.
+  struct ParticleContactDumpFile {
+    agx::Name path;
+    uint32_t stride = 1, events = 0;
+    std::string stamp;
+    std::ofstream out;
+
+    const std::string& dateStamp() {
+      std::time_t now = std::time(nullptr);
+      std::tm local;
+      localtime_r(&now, &local);
+      char text[16];
+      std::strftime(text, sizeof text, "%Y%m%d_%H%M%S", &local);
+      return stamp = text;
+    }
+
+    void createFileName(const std::string& filePath) {
+      size_t dot = filePath.rfind('.'), slash = filePath.rfind('/');
+      if (dot == std::string::npos || (slash != std::string::npos && dot < slash))
+        dot = filePath.size();
+      out.close();
+      path.value = filePath.substr(0, dot) + "_" + dateStamp() + filePath.substr(dot);
+    }
+
+    void append(double t) {
+      if (++events % stride)
+        return;
+      if (!out.is_open())
+        out.open(path.value, std::ios::app);
+      out << t << '\n';
+    }
+  };
+
+  template <class T> T* newParticleContactDumper(const char* name, const char* filepath, uint32_t stride) {
+    STUB_NOT_NULL(name, "name", nullptr);
+    STUB_NOT_NULL(filepath, "filepath", nullptr);
+    T* dumper = agxModel::newSensorEvent<T>(name);
+    dumper->dump.path.value = filepath;
+    dumper->dump.stride = stride ? stride : 1;
+    return dumper;
+  }
+}
+
+// A sensor event's constructors with a name (raising for null) and without one.
+#define STUB_SENSOR_EVENT_NEW(module, Name, Type, named, unnamed) \
+  EXPORT Type* CSharp_##module##_new_##Name##__SWIG_##named(const char* name) { \
+    STUB_NOT_NULL(name, "name", nullptr); \
+    return agxModel::newSensorEvent<Type>(name); \
+  } \
+  EXPORT Type* CSharp_##module##_new_##Name##__SWIG_##unnamed() { return agxModel::newSensorEvent<Type>(nullptr); }
+#define STUB_SENSOR_TRIGGER_EVENT(module, Name, Type) \
+  EXPORT void CSharp_##module##_##Name##_triggerEvent(Type* e, double t, agxSDK::Simulation* simulation, agxCollide::GeometryContact* contact, agxModel::EventSensor* sensor) { \
+    e->triggerEvent(t, simulation, contact, sensor); \
+  }
+// The arguments' names are those of the C# override, which differ between the classes.
+#define STUB_SENSOR_PARTICLE_EVENT(module, Name, Type, contactName, particleDataName, geometryDataName) \
+  EXPORT void CSharp_##module##_##Name##_triggerParticleEvent(Type* e, double t, agxSDK::Simulation* simulation, void* contact, agx::ParticleData* particleData, void* geometryData, agxModel::EventSensor* sensor) { \
+    STUB_NOT_NULL(contact, contactName); \
+    STUB_NOT_NULL(particleData, particleDataName); \
+    STUB_NOT_NULL(geometryData, geometryDataName); \
+    e->triggerParticleEvent(t, simulation, contact, particleData, geometryData, sensor); \
+  }
