@@ -395,3 +395,277 @@ EXPORT char* CSharp_agx_Material_getName(Material* material) { return stub::strO
 EXPORT ContactMaterial* CSharp_agx_new_ContactMaterial(Material* m1, Material* m2) { return stub::owned(new ContactMaterial(m1, m2)); }
 STUB_DELETE_REFERENCED(agx, ContactMaterial, ContactMaterial)
 STUB_UPCAST(agx, ContactMaterial, ContactMaterial, Referenced)
+
+#include <filesystem>
+#include <fstream>
+#include <map>
+
+namespace fs = std::filesystem;
+
+namespace agx {
+  // An archive is a folder, and each of its sessions a sub-folder named after it. The archive keeps
+  // one session object for each name it has been asked for, renamed or removed ones too, so that a
+  // session pointer it returned stays valid for as long as the archive.
+  struct JournalArchive : Referenced {
+    struct Session : Referenced {
+      std::string name;
+    };
+
+    fs::path folder;
+    std::map<std::string, ref_ptr<Session>> sessions;
+
+    // Empty without a disk path, or for a name that is not one folder name.
+    fs::path sessionFolder(const std::string& name) const {
+      bool plain = !name.empty() && name != "." && name != ".." && name.find('/') == std::string::npos;
+      return plain && !folder.empty() ? folder / name : fs::path();
+    }
+
+    Session* session(const std::string& name) {
+      ref_ptr<Session>& s = sessions[name];
+      if (!s) {
+        s = new Session();
+        s->name = name;
+      }
+      return s;
+    }
+
+    Session* existing(const std::string& name) {
+      std::error_code ec;
+      return fs::is_directory(sessionFolder(name), ec) ? session(name) : nullptr;
+    }
+
+    Session* create(const std::string& name) {
+      std::error_code ec;
+      return fs::create_directories(sessionFolder(name), ec) ? session(name) : nullptr;
+    }
+  };
+
+  struct Journal : Referenced {
+    enum Mode { INVALID = -1, RECORD, PLAYBACK };
+    // Parts the journal owns that no call looks into: each only needs an address of its own.
+    struct Part {};
+
+    std::string diskPath;
+    int format = 0, mode = INVALID;
+    ref_ptr<JournalArchive> archive = new JournalArchive();
+    ref_ptr<JournalArchive::Session> current;
+    ref_ptr<agxSDK::Simulation> simulation;
+    std::map<agxObject*, ref_ptr<agxObject>> dataBindings;
+    Part ownTrack, ownExceptionHandler, simulationReader, simulationWriter, fileReader, fileWriter;
+    void* track = nullptr;
+    void* exceptionHandler = &ownExceptionHandler;
+    void* sceneLoader = nullptr;
+    void* standaloneInput = nullptr;
+    void* standaloneOutput = nullptr;
+
+    Journal(const std::string& path = "", int archiveFormat = 0) : diskPath(path), format(archiveFormat) {
+      std::error_code ec;
+      archive->folder = path;
+      if (!path.empty())
+        fs::create_directories(path, ec);
+    }
+
+    void* whileAttached(int inMode, Part& part) { return simulation && mode == inMode ? &part : nullptr; }
+  };
+}
+
+STUB_UPCAST(agx, JournalArchive, JournalArchive, Referenced)
+STUB_UPCAST(agx, Journal, Journal, Referenced)
+STUB_DELETE_REFERENCED(agx, Journal, Journal)
+
+EXPORT Journal* CSharp_agx_new_Journal__SWIG_0(const char* diskPath, int archiveFormat) {
+  STUB_NOT_NULL(diskPath, "diskPath", nullptr);
+  return stub::owned(new Journal(diskPath, archiveFormat));
+}
+
+EXPORT Journal* CSharp_agx_new_Journal__SWIG_1(const char* diskPath) { return CSharp_agx_new_Journal__SWIG_0(diskPath, 0); }
+EXPORT Journal* CSharp_agx_new_Journal__SWIG_2() { return stub::owned(new Journal()); }
+
+EXPORT char* CSharp_agx_Journal_getName(Journal* journal) {
+  fs::path path(journal->diskPath);
+  return stub::strOut((path.has_filename() ? path : path.parent_path()).filename().string());
+}
+
+EXPORT const char* CSharp_agx_Journal_getDiskPath(Journal* journal) { return journal->diskPath.c_str(); }
+EXPORT int CSharp_agx_Journal_getArchiveFormat(Journal* journal) { return journal->format; }
+
+// Every format is the same plain folder here, so converting is copying.
+EXPORT void CSharp_agx_Journal_convert(const char* targetPath, const char* sourcePath, int targetFormat) {
+  STUB_NOT_NULL(targetPath, "targetPath");
+  STUB_NOT_NULL(sourcePath, "sourcePath");
+  std::error_code ec;
+  if (fs::is_directory(sourcePath, ec))
+    fs::copy(sourcePath, targetPath, fs::copy_options::recursive | fs::copy_options::overwrite_existing, ec);
+  else
+    ec = std::make_error_code(std::errc::no_such_file_or_directory);
+  if (ec)
+    stub::raiseApplication("cannot convert the journal archive " + std::string(sourcePath) + ": " + ec.message());
+}
+
+// Nothing in this API steps a simulation, so no session holds a frame to jump to.
+EXPORT unsigned int CSharp_agx_Journal_jumpToFrame(Journal* journal, uint32_t frameIndex) { return false; }
+EXPORT unsigned int CSharp_agx_Journal_jumpToTime(Journal* journal, double time) { return false; }
+
+EXPORT unsigned int CSharp_agx_Journal_sanityCheck(Journal* journal, agxSDK::Simulation* simulation, JournalArchive::Session* session) { return simulation && session; }
+
+EXPORT void CSharp_agx_Journal_attach__SWIG_0(Journal* journal, agxSDK::Simulation* simulation, int mode, void* frameCache) {
+  journal->simulation = simulation;
+  journal->mode = mode;
+  journal->track = frameCache ? frameCache : &journal->ownTrack;
+}
+
+EXPORT void CSharp_agx_Journal_attach__SWIG_1(Journal* journal, agxSDK::Simulation* simulation, int mode) { CSharp_agx_Journal_attach__SWIG_0(journal, simulation, mode, nullptr); }
+
+EXPORT void CSharp_agx_Journal_detach(Journal* journal) {
+  journal->simulation = nullptr;
+  journal->mode = Journal::INVALID;
+}
+
+EXPORT void CSharp_agx_Journal_setMode(Journal* journal, int mode) { journal->mode = mode; }
+EXPORT int CSharp_agx_Journal_getMode(Journal* journal) { return journal->mode; }
+EXPORT void* CSharp_agx_Journal_getTrack(Journal* journal) { return journal->simulation ? journal->track : nullptr; }
+EXPORT void* CSharp_agx_Journal_getSimulationReader(Journal* journal) { return journal->whileAttached(Journal::PLAYBACK, journal->simulationReader); }
+EXPORT void* CSharp_agx_Journal_getSimulationWriter(Journal* journal) { return journal->whileAttached(Journal::RECORD, journal->simulationWriter); }
+EXPORT void* CSharp_agx_Journal_getFileReader(Journal* journal) { return journal->whileAttached(Journal::PLAYBACK, journal->fileReader); }
+EXPORT void* CSharp_agx_Journal_getFileWriter(Journal* journal) { return journal->whileAttached(Journal::RECORD, journal->fileWriter); }
+
+EXPORT void CSharp_agx_Journal_attachStandalone(Journal* journal, void* input, void* output) {
+  journal->standaloneInput = input;
+  journal->standaloneOutput = output;
+}
+
+EXPORT void CSharp_agx_Journal_loadConfiguration(Journal* journal, const char* path) {
+  STUB_NOT_NULL(path, "configurationFilePath");
+  std::error_code ec;
+  if (!fs::is_regular_file(path, ec) || !std::ifstream(path))
+    stub::raiseApplication("cannot read the journal configuration " + std::string(path));
+}
+
+EXPORT void CSharp_agx_Journal_addDataBinding(Journal* journal, agxObject* object) {
+  if (object)
+    journal->dataBindings[object] = object;
+}
+
+EXPORT unsigned int CSharp_agx_Journal_removeDataBinding(Journal* journal, agxObject* object) { return journal->dataBindings.erase(object) > 0; }
+
+// Each file is written by the call that makes it, so nothing waits to be flushed.
+EXPORT void CSharp_agx_Journal_flush__SWIG_0(Journal* journal, unsigned int force) {}
+EXPORT void CSharp_agx_Journal_flush__SWIG_1(Journal* journal) {}
+
+EXPORT void CSharp_agx_Journal_setExceptionHandler(Journal* journal, void* handler) {
+  STUB_NOT_NULL(handler, "handler");
+  journal->exceptionHandler = handler;
+}
+
+EXPORT void* CSharp_agx_Journal_getExceptionHandler(Journal* journal) { return journal->exceptionHandler; }
+
+EXPORT void CSharp_agx_Journal_setSceneLoader(Journal* journal, void* loader) {
+  STUB_NOT_NULL(loader, "loader");
+  journal->sceneLoader = loader;
+}
+
+EXPORT JournalArchive* CSharp_agx_Journal_getFileJournal(Journal* journal) { return journal->diskPath.empty() ? nullptr : journal->archive.get(); }
+
+EXPORT JournalArchive::Session* CSharp_agx_Journal_getSession(Journal* journal, const char* name) {
+  STUB_NOT_NULL(name, "name", nullptr);
+  return journal->archive->existing(name);
+}
+
+EXPORT JournalArchive::Session* CSharp_agx_Journal_createNewSession__SWIG_1(Journal* journal, const char* name) {
+  STUB_NOT_NULL(name, "name", nullptr);
+  return journal->archive->create(name);
+}
+
+EXPORT JournalArchive::Session* CSharp_agx_Journal_createNewSession__SWIG_0(Journal* journal) {
+  std::error_code ec;
+  int n = 1;
+  while (fs::exists(journal->archive->sessionFolder("session" + std::to_string(n)), ec))
+    n++;
+  return journal->archive->create("session" + std::to_string(n));
+}
+
+// No pre-tick ever comes, since nothing steps a simulation, so saveSceneOnNextPreTick has no effect.
+EXPORT JournalArchive::Session* CSharp_agx_Journal_setCurrentSession__SWIG_0(Journal* journal, const char* sessionName, unsigned int saveSceneOnNextPreTick) {
+  STUB_NOT_NULL(sessionName, "sessionName", nullptr);
+  JournalArchive::Session* session = journal->archive->existing(sessionName);
+  if (session)
+    journal->current = session;
+  return session;
+}
+
+EXPORT JournalArchive::Session* CSharp_agx_Journal_setCurrentSession__SWIG_1(Journal* journal, const char* sessionName) { return CSharp_agx_Journal_setCurrentSession__SWIG_0(journal, sessionName, false); }
+
+// The current session is always this archive's object of that name, so that renaming it keeps one
+// object a name.
+EXPORT void CSharp_agx_Journal_setCurrentSession__SWIG_2(Journal* journal, JournalArchive::Session* session, unsigned int saveSceneOnNextPreTick) { journal->current = session ? journal->archive->session(session->name) : nullptr; }
+
+EXPORT void CSharp_agx_Journal_setCurrentSession__SWIG_3(Journal* journal, JournalArchive::Session* session) { CSharp_agx_Journal_setCurrentSession__SWIG_2(journal, session, false); }
+EXPORT JournalArchive::Session* CSharp_agx_Journal_getCurrentSession(Journal* journal) { return journal->current; }
+
+EXPORT unsigned int CSharp_agx_Journal_renameCurrentSession(Journal* journal, const char* newName) {
+  STUB_NOT_NULL(newName, "newName", false);
+  JournalArchive* archive = journal->archive;
+  fs::path target = archive->sessionFolder(newName);
+  std::error_code ec;
+  if (!journal->current || target.empty() || fs::exists(target, ec))
+    return false;
+  std::string oldName = journal->current->name;
+  fs::rename(archive->sessionFolder(oldName), target, ec);
+  if (ec)
+    return false;
+  // The object left under the new name by a removed session takes the old name in exchange.
+  std::swap(archive->sessions[oldName], archive->sessions[newName]);
+  if (archive->sessions[oldName])
+    archive->sessions[oldName]->name = oldName;
+  journal->current->name = newName;
+  return true;
+}
+
+EXPORT unsigned int CSharp_agx_Journal_removeSession(Journal* journal, const char* sessionName) {
+  STUB_NOT_NULL(sessionName, "sessionName", false);
+  JournalArchive::Session* session = journal->archive->existing(sessionName);
+  if (!session)
+    return false;
+  std::error_code ec;
+  fs::remove_all(journal->archive->sessionFolder(sessionName), ec);
+  if (journal->current == session)
+    journal->current = nullptr;
+  return true;
+}
+
+EXPORT void CSharp_agx_Journal_saveScene(Journal* journal) {
+  if (journal->current && journal->archive->existing(journal->current->name))
+    std::ofstream(journal->archive->sessionFolder(journal->current->name) / "scene") << "scene " << journal->current->name << "\n";
+}
+
+// The newest session of an archive is its sub-folder written last.
+EXPORT unsigned int CSharp_agx_Journal_findNewestSession(const char* diskPath, ref_ptr<Journal>* journalRef, ref_ptr<JournalArchive::Session>* sessionRef) {
+  STUB_NOT_NULL(diskPath, "diskPath", false);
+  std::error_code ec;
+  fs::path newest;
+  fs::file_time_type newestTime;
+  for (const fs::directory_entry& entry : fs::directory_iterator(diskPath, ec)) {
+    if (entry.is_directory(ec) && (newest.empty() || entry.last_write_time(ec) > newestTime)) {
+      newest = entry.path();
+      newestTime = entry.last_write_time(ec);
+    }
+  }
+  if (newest.empty())
+    return false;
+  ref_ptr<Journal> journal = new Journal(diskPath);
+  if (journalRef)
+    *journalRef = journal;
+  if (sessionRef)
+    *sessionRef = journal->archive->session(newest.filename().string());
+  return true;
+}
+
+EXPORT Vec4* CSharp_agx_new_Vec4(double x, double y, double z, double w) { return new Vec4{x, y, z, w}; }
+STUB_DELETE(agx, Vec4, Vec4)
+EXPORT Matrix4x4* CSharp_agx_new_Matrix4x4() { return new Matrix4x4(); }
+STUB_DELETE(agx, Matrix4x4, Matrix4x4)
+EXPORT AffineMatrix4x4* CSharp_agx_new_AffineMatrix4x4() { return new AffineMatrix4x4(); }
+STUB_DELETE(agx, AffineMatrix4x4, AffineMatrix4x4)
+EXPORT UInt32Vector* CSharp_agx_new_UInt32Vector() { return new UInt32Vector(); }
+STUB_DELETE(agx, UInt32Vector, UInt32Vector)
+EXPORT void CSharp_agx_UInt32Vector_Add(UInt32Vector* vector, uint32_t value) { vector->values.push_back(value); }

@@ -349,3 +349,14 @@ EXPORT unsigned int CSharp_agxSDK_GeometryFilter_match__SWIG_1(GeometryFilter* f
   STUB_NOT_NULL(geometryPair, "geometryPair", false);
   return f->match(geometryPair->geometries[0], geometryPair->geometries[1]);
 }
+
+EXPORT Vec3StdVector* CSharp_agxSDK_new_Vec3StdVector() { return new Vec3StdVector(); }
+STUB_DELETE(agxSDK, Vec3StdVector, Vec3StdVector)
+
+EXPORT void CSharp_agxSDK_Vec3StdVector_Add(Vec3StdVector* vector, agx::Vec3* value) {
+  if (value)
+    vector->values.push_back(*value);
+}
+
+EXPORT Vec2StdVector* CSharp_agxSDK_new_Vec2StdVector() { return new Vec2StdVector(); }
+STUB_DELETE(agxSDK, Vec2StdVector, Vec2StdVector)

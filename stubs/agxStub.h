@@ -398,3 +398,33 @@ namespace stub {
     STUB_NOT_NULL(geometryData, geometryDataName); \
     e->triggerParticleEvent(t, simulation, contact, particleData, geometryData, sensor); \
   }
+
+#include <array>
+
+namespace agx {
+  struct Vec4 {
+    double x = 0, y = 0, z = 0, w = 0;
+  };
+
+  struct Matrix4x4 {
+    double m[16] = {1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1};
+  };
+
+  struct AffineMatrix4x4 {
+    double m[16] = {1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1};
+  };
+
+  struct UInt32Vector {
+    std::vector<uint32_t> values;
+  };
+}
+
+namespace agxSDK {
+  struct Vec3StdVector {
+    std::vector<agx::Vec3> values;
+  };
+
+  struct Vec2StdVector {
+    std::vector<std::array<double, 2>> values;
+  };
+}
