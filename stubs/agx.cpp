@@ -669,3 +669,406 @@ STUB_DELETE(agx, AffineMatrix4x4, AffineMatrix4x4)
 EXPORT UInt32Vector* CSharp_agx_new_UInt32Vector() { return new UInt32Vector(); }
 STUB_DELETE(agx, UInt32Vector, UInt32Vector)
 EXPORT void CSharp_agx_UInt32Vector_Add(UInt32Vector* vector, uint32_t value) { vector->values.push_back(value); }
+
+// Runtime services: allocators, the configuration singleton, threads, timers and timing reports.
+#include <algorithm>
+#include <chrono>
+#include <cstdio>
+#include <malloc.h>
+#include <map>
+#include <mutex>
+#include <pthread.h>
+#include <random>
+
+static uint64_t timerCurrentTick() {
+  return std::chrono::duration_cast<std::chrono::nanoseconds>(std::chrono::steady_clock::now().time_since_epoch()).count();
+}
+
+static double timerConvertToMs(uint64_t ticks) { return ticks / 1e6; }
+
+namespace agxCFG {
+  struct ConfigScript {};
+}
+
+namespace agx {
+  struct Container;
+  struct Task;
+  struct Statistics;
+
+  struct ByteAllocator {
+    std::string name;
+    Container* container = nullptr;
+    static inline bool initMemoryFlag = false;
+    static inline uint32_t allocatedMemoryPattern = 0xcdcdcdcd;
+    static inline uint32_t deallocatedMemoryPattern = 0xdddddddd;
+  };
+
+  struct ConfigSingleton {};
+
+  struct Uuid {
+    uint8_t bytes[16];
+  };
+
+  struct Thread {
+    uint32_t id;
+    bool active = true;
+    bool rebind = false;
+    double overhead = 0;
+  };
+
+  struct Timer {
+    bool running = false;
+    uint64_t startTick = 0;
+    uint64_t finishedTicks = 0;
+
+    uint64_t currentTicks() const { return running ? timerCurrentTick() - startTick : 0; }
+    uint64_t numTicks() const { return finishedTicks + currentTicks(); }
+
+    void start() {
+      if (!running) {
+        startTick = timerCurrentTick();
+        running = true;
+      }
+    }
+
+    void stop() {
+      finishedTicks += currentTicks();
+      running = false;
+    }
+
+    void reset(bool startAfterReset) {
+      running = false;
+      finishedTicks = 0;
+      if (startAfterReset)
+        start();
+    }
+  };
+
+  struct TimingInfo {
+    double current = 0;
+    double accumulated = 0;
+  };
+
+  struct TimeGovernor : Referenced {
+    double timeStep = 1.0 / 60;
+  };
+
+  struct TaskTimingReportHandle {
+    std::vector<double> wallTime, computeCost, overhead;
+  };
+}
+
+static void byteAllocatorInitMemory(void* data, size_t numBytes, uint32_t pattern) {
+  for (size_t i = 0; data && i < numBytes; ++i)
+    static_cast<uint8_t*>(data)[i] = reinterpret_cast<const uint8_t*>(&pattern)[i % 4];
+}
+
+static void* byteAllocatorAllocate(uint32_t numBytes, uint32_t alignment) {
+  void* buffer = nullptr;
+  if (posix_memalign(&buffer, std::max<size_t>(alignment, sizeof(void*)), numBytes) != 0)
+    return nullptr;
+  if (ByteAllocator::initMemoryFlag)
+    byteAllocatorInitMemory(buffer, numBytes, ByteAllocator::allocatedMemoryPattern);
+  return buffer;
+}
+
+// The block's whole usable size is filled, so a deallocation that is not told the size fills it too.
+static void byteAllocatorFree(void* buffer) {
+  if (ByteAllocator::initMemoryFlag)
+    byteAllocatorInitMemory(buffer, malloc_usable_size(buffer), ByteAllocator::deallocatedMemoryPattern);
+  free(buffer);
+}
+
+EXPORT ByteAllocator* CSharp_agx_new_ByteAllocator__SWIG_0(const char* name) { return new ByteAllocator{stub::strIn(name)}; }
+EXPORT ByteAllocator* CSharp_agx_new_ByteAllocator__SWIG_1() { return new ByteAllocator(); }
+
+EXPORT ByteAllocator* CSharp_agx_new_ByteAllocator__SWIG_2(ByteAllocator* other) {
+  STUB_NOT_NULL(other, "other", nullptr);
+  return new ByteAllocator{other->name};
+}
+
+STUB_DELETE(agx, ByteAllocator, ByteAllocator)
+
+EXPORT ByteAllocator* CSharp_agx_ByteAllocator_Assign(ByteAllocator* allocator, ByteAllocator* other) {
+  STUB_NOT_NULL(other, "other", nullptr);
+  allocator->name = other->name;
+  return allocator;
+}
+
+EXPORT char* CSharp_agx_ByteAllocator_getName(ByteAllocator* allocator) { return stub::strOut(allocator->name); }
+EXPORT void* CSharp_agx_ByteAllocator_allocateBytes__SWIG_0(ByteAllocator* allocator, uint32_t numBytes, uint32_t alignment) { return byteAllocatorAllocate(numBytes, alignment); }
+EXPORT void* CSharp_agx_ByteAllocator_allocateBytes__SWIG_1(ByteAllocator* allocator, uint32_t numBytes) { return byteAllocatorAllocate(numBytes, 16); }
+EXPORT void CSharp_agx_ByteAllocator_deallocateBytes__SWIG_0(ByteAllocator* allocator, void* buffer, uint32_t numBytes) { byteAllocatorFree(buffer); }
+EXPORT void CSharp_agx_ByteAllocator_deallocateBytes__SWIG_1(ByteAllocator* allocator, void* buffer) { byteAllocatorFree(buffer); }
+EXPORT void CSharp_agx_ByteAllocator_setContainer(ByteAllocator* allocator, Container* container) { allocator->container = container; }
+EXPORT void* CSharp_agx_ByteAllocator_standaloneAllocateBytes__SWIG_0(uint32_t numBytes, uint32_t alignment) { return byteAllocatorAllocate(numBytes, alignment); }
+EXPORT void* CSharp_agx_ByteAllocator_standaloneAllocateBytes__SWIG_1(uint32_t numBytes) { return byteAllocatorAllocate(numBytes, 16); }
+EXPORT void CSharp_agx_ByteAllocator_standaloneDeallocateTypes(void* buffer) { byteAllocatorFree(buffer); }
+
+#define BYTE_ALLOCATOR_STATIC(name, Type) \
+  EXPORT void CSharp_agx_ByteAllocator_##name##_set(Type value) { ByteAllocator::name = value; } \
+  EXPORT Type CSharp_agx_ByteAllocator_##name##_get() { return ByteAllocator::name; }
+BYTE_ALLOCATOR_STATIC(initMemoryFlag, unsigned int)
+BYTE_ALLOCATOR_STATIC(allocatedMemoryPattern, uint32_t)
+BYTE_ALLOCATOR_STATIC(deallocatedMemoryPattern, uint32_t)
+
+EXPORT void CSharp_agx_ByteAllocator_initMemory(void* data, uint32_t numBytes, uint32_t pattern) { byteAllocatorInitMemory(data, numBytes, pattern); }
+
+EXPORT void CSharp_agx_ByteAllocator_swap(ByteAllocator* allocator, ByteAllocator* other) {
+  STUB_NOT_NULL(other, "other");
+  std::swap(allocator->name, other->name);
+}
+
+// The scripts are handed out only once the default configuration is loaded.
+static std::atomic<bool> configSingletonLoaded{false};
+static agxCFG::ConfigScript configSingletonSettings, configSingletonCfg;
+
+EXPORT void CSharp_agx_ConfigSingleton_loadDefaultConfiguration() { configSingletonLoaded = true; }
+EXPORT ConfigSingleton* CSharp_agx_new_ConfigSingleton() { return new ConfigSingleton(); }
+EXPORT agxCFG::ConfigScript* CSharp_agx_ConfigSingleton_settings() { return configSingletonLoaded ? &configSingletonSettings : nullptr; }
+EXPORT agxCFG::ConfigScript* CSharp_agx_ConfigSingleton_cfg() { return configSingletonLoaded ? &configSingletonCfg : nullptr; }
+
+struct ThreadTimelineJob {
+  uint32_t threadId;
+  uint64_t startTick, endTick;
+  std::string description;
+};
+
+// One mutex guards the thread registry, the job timeline and the held log messages.
+static std::mutex threadSystemMutex;
+static std::map<uint32_t, Thread*> threadRegistry;
+static uint32_t threadNextId = 0;
+static std::atomic<Thread*> threadMain{nullptr};
+static thread_local Thread* threadCurrent = nullptr;
+static std::vector<ThreadTimelineJob> threadTimelineJobs;
+static std::atomic<bool> threadTimelineEnabled{false};
+static std::atomic<uint64_t> threadTimelineStartTick{0};
+static std::atomic<bool> threadImmediateLogging{false};
+static std::string threadHeldLogs;
+
+static Thread* threadCurrentRegistered() {
+  if (!threadCurrent) {
+    std::lock_guard<std::mutex> lock(threadSystemMutex);
+    threadCurrent = new Thread{threadNextId++};
+    threadRegistry[threadCurrent->id] = threadCurrent;
+  }
+  return threadCurrent;
+}
+
+// The stand-in queues no work for a thread, so the call's own time is all overhead.
+static void threadDoWork(Thread* thread) {
+  uint64_t start = timerCurrentTick();
+  thread->overhead += timerConvertToMs(timerCurrentTick() - start);
+}
+
+static void threadWriteLog(const std::string& text) {
+  fputs(text.c_str(), stdout);
+  fflush(stdout);
+}
+
+EXPORT void CSharp_agx_Thread_start(Thread* thread) { thread->active = true; }
+EXPORT void CSharp_agx_Thread_stop(Thread* thread) { thread->active = false; }
+EXPORT uint32_t CSharp_agx_Thread_getId(Thread* thread) { return thread->id; }
+EXPORT Thread* CSharp_agx_Thread_getCurrentThread() { return threadCurrentRegistered(); }
+
+EXPORT char* CSharp_agx_Thread_getCurrentThreadDescription() {
+  Thread* thread = threadCurrentRegistered();
+  return stub::strOut("Thread " + std::to_string(thread->id) + (thread == threadMain ? " (main)" : ""));
+}
+
+EXPORT Thread* CSharp_agx_Thread_getThread(uint32_t id) {
+  std::lock_guard<std::mutex> lock(threadSystemMutex);
+  auto found = threadRegistry.find(id);
+  return found == threadRegistry.end() ? nullptr : found->second;
+}
+
+EXPORT Thread* CSharp_agx_Thread_getMainThread() { return threadMain; }
+EXPORT void CSharp_agx_Thread_makeCurrentThreadMainThread() { threadMain = threadCurrentRegistered(); }
+EXPORT Thread* CSharp_agx_Thread_registerAsAgxThread() { return threadCurrentRegistered(); }
+
+// The dropped object is not freed: wrappers handed out earlier may still point at it.
+EXPORT void CSharp_agx_Thread_unregisterAsAgxThread() {
+  std::lock_guard<std::mutex> lock(threadSystemMutex);
+  if (!threadCurrent)
+    return;
+  threadRegistry.erase(threadCurrent->id);
+  if (threadMain == threadCurrent)
+    threadMain = nullptr;
+  threadCurrent = nullptr;
+}
+
+EXPORT unsigned int CSharp_agx_Thread_isMainThread() { return threadCurrent && threadCurrent == threadMain; }
+EXPORT void CSharp_agx_Thread_deactivate(Thread* thread, Task* task) { thread->active = false; }
+EXPORT unsigned int CSharp_agx_Thread_isActive(Thread* thread) { return thread->active; }
+// Nothing in this API shuts the thread system down.
+EXPORT unsigned int CSharp_agx_Thread_isShuttingDown() { return false; }
+EXPORT void CSharp_agx_Thread_setEnableJobTimeline(unsigned int flag) { threadTimelineEnabled = flag; }
+EXPORT unsigned int CSharp_agx_Thread_getEnableJobTimeline() { return threadTimelineEnabled; }
+
+EXPORT void CSharp_agx_Thread_reportSystemJob(Thread* thread, uint64_t startTick, uint64_t endTick, const char* description) {
+  std::lock_guard<std::mutex> lock(threadSystemMutex);
+  if (threadTimelineEnabled)
+    threadTimelineJobs.push_back({thread->id, startTick, endTick, stub::strIn(description)});
+}
+
+EXPORT double CSharp_agx_Thread_getOverheadTime(Thread* thread) { return thread->overhead; }
+EXPORT void CSharp_agx_Thread_resetOverheadTime(Thread* thread) { thread->overhead = 0; }
+
+// A random (version 4) uuid.
+EXPORT Uuid* CSharp_agx_Thread_generateUuid(Thread* thread) {
+  static thread_local std::mt19937_64 uuidRandom(std::random_device{}());
+  uint64_t bits[2] = {uuidRandom(), uuidRandom()};
+  Uuid* uuid = new Uuid();
+  memcpy(uuid->bytes, bits, sizeof(bits));
+  uuid->bytes[6] = (uuid->bytes[6] & 0x0f) | 0x40;
+  uuid->bytes[8] = (uuid->bytes[8] & 0x3f) | 0x80;
+  return uuid;
+}
+
+EXPORT void CSharp_agx_Thread_doWork__SWIG_0(Thread* thread, unsigned int activeFrame) { threadDoWork(thread); }
+EXPORT void CSharp_agx_Thread_doWork__SWIG_1(Thread* thread) { threadDoWork(thread); }
+
+EXPORT void CSharp_agx_Thread_initThreadSystem() {
+  Thread* none = nullptr;
+  threadMain.compare_exchange_strong(none, threadCurrentRegistered());
+}
+
+EXPORT void CSharp_agx_Thread_dumpTimelineLogs(const char* path) {
+  STUB_NOT_NULL(path, "path");
+  FILE* file = fopen(path, "w");
+  if (!file) {
+    stub::raiseApplication(std::string("cannot write the timeline log ") + path);
+    return;
+  }
+  std::lock_guard<std::mutex> lock(threadSystemMutex);
+  uint64_t start = threadTimelineStartTick;
+  for (const ThreadTimelineJob& job : threadTimelineJobs)
+    fprintf(file, "%u %lld %lld %s\n", job.threadId, (long long)(job.startTick - start), (long long)(job.endTick - start), job.description.c_str());
+  fclose(file);
+}
+
+EXPORT void CSharp_agx_Thread_resetStartTick() { threadTimelineStartTick = timerCurrentTick(); }
+
+EXPORT void CSharp_agx_Thread_flushTimelineLogs() {
+  std::lock_guard<std::mutex> lock(threadSystemMutex);
+  threadTimelineJobs.clear();
+}
+
+EXPORT pthread_key_t* CSharp_agx_Thread_allocatePerThreadStorage() {
+  pthread_key_t* key = new pthread_key_t();
+  if (pthread_key_create(key, nullptr) == 0)
+    return key;
+  delete key;
+  return nullptr;
+}
+
+EXPORT void* CSharp_agx_Thread_readPerThreadStorage(pthread_key_t* key) { return key ? pthread_getspecific(*key) : nullptr; }
+
+EXPORT void CSharp_agx_Thread_writePerThreadStorage(pthread_key_t* key, void* data) {
+  STUB_NOT_NULL(key, "key");
+  pthread_setspecific(*key, data);
+}
+
+EXPORT void CSharp_agx_Thread_freePerThreadStorage(pthread_key_t* key) {
+  STUB_NOT_NULL(key, "key");
+  pthread_key_delete(*key);
+  delete key;
+}
+
+EXPORT void CSharp_agx_Thread_immediateLogging_set(unsigned int flag) { threadImmediateLogging = flag; }
+EXPORT unsigned int CSharp_agx_Thread_immediateLogging_get() { return threadImmediateLogging; }
+
+EXPORT int CSharp_agx_Thread_log(const char* message) {
+  std::string text = stub::strIn(message);
+  std::lock_guard<std::mutex> lock(threadSystemMutex);
+  if (threadImmediateLogging)
+    threadWriteLog(text);
+  else
+    threadHeldLogs += text;
+  return (int)text.size();
+}
+
+EXPORT void CSharp_agx_Thread_flushLogs() {
+  std::lock_guard<std::mutex> lock(threadSystemMutex);
+  threadWriteLog(threadHeldLogs);
+  threadHeldLogs.clear();
+}
+
+EXPORT void CSharp_agx_Thread_setEnableRebind(Thread* thread, unsigned int flag) { thread->rebind = flag; }
+EXPORT unsigned int CSharp_agx_Thread_getEnableRebind(Thread* thread) { return thread->rebind; }
+
+STUB_DELETE(agx, Uuid, Uuid)
+
+EXPORT char* CSharp_agx_Uuid_str(Uuid* uuid) {
+  char text[37];
+  for (int i = 0, at = 0; i < 16; ++i)
+    at += snprintf(text + at, sizeof(text) - at, i == 4 || i == 6 || i == 8 || i == 10 ? "-%02x" : "%02x", uuid->bytes[i]);
+  return stub::strOut(text);
+}
+
+EXPORT Timer* CSharp_agx_new_Timer__SWIG_0(unsigned int startImmediately) {
+  Timer* timer = new Timer();
+  timer->reset(startImmediately);
+  return timer;
+}
+
+EXPORT Timer* CSharp_agx_new_Timer__SWIG_1() { return new Timer(); }
+STUB_DELETE(agx, Timer, Timer)
+EXPORT void CSharp_agx_Timer_start(Timer* timer) { timer->start(); }
+EXPORT void CSharp_agx_Timer_stop(Timer* timer) { timer->stop(); }
+EXPORT void CSharp_agx_Timer_reset__SWIG_0(Timer* timer, unsigned int startAfterReset) { timer->reset(startAfterReset); }
+EXPORT void CSharp_agx_Timer_reset__SWIG_1(Timer* timer) { timer->reset(false); }
+EXPORT double CSharp_agx_Timer_getTime(Timer* timer) { return timerConvertToMs(timer->numTicks()); }
+EXPORT uint64_t CSharp_agx_Timer_getNumTicks(Timer* timer) { return timer->numTicks(); }
+EXPORT uint64_t CSharp_agx_Timer_getStartTick(Timer* timer) { return timer->startTick; }
+EXPORT unsigned int CSharp_agx_Timer_isRunning(Timer* timer) { return timer->running; }
+EXPORT double CSharp_agx_Timer_getCurrentTime(Timer* timer) { return timerConvertToMs(timer->currentTicks()); }
+EXPORT uint64_t CSharp_agx_Timer_getCurrentTick() { return timerCurrentTick(); }
+EXPORT double CSharp_agx_Timer_convertToMs(uint64_t ticks) { return timerConvertToMs(ticks); }
+// Ticks are nanoseconds of a steady clock, so there is no clock speed to measure.
+EXPORT void CSharp_agx_Timer_initClockSpeed() {}
+
+EXPORT TimingInfo* CSharp_agx_new_TimingInfo() { return new TimingInfo(); }
+STUB_DELETE(agx, TimingInfo, TimingInfo)
+EXPORT void CSharp_agx_TimingInfo_current_set(TimingInfo* info, double value) { info->current = value; }
+EXPORT double CSharp_agx_TimingInfo_current_get(TimingInfo* info) { return info->current; }
+EXPORT void CSharp_agx_TimingInfo_accumulated_set(TimingInfo* info, double value) { info->accumulated = value; }
+EXPORT double CSharp_agx_TimingInfo_accumulated_get(TimingInfo* info) { return info->accumulated; }
+
+EXPORT TimeGovernor* CSharp_agx_new_TimeGovernor__SWIG_0() { return stub::owned(new TimeGovernor()); }
+
+// No call hands out a clock, so only a null one reaches this.
+EXPORT TimeGovernor* CSharp_agx_new_TimeGovernor__SWIG_1(void* clock) {
+  STUB_NOT_NULL(clock, "clock", nullptr);
+  return stub::owned(new TimeGovernor());
+}
+
+STUB_DELETE_REFERENCED(agx, TimeGovernor, TimeGovernor)
+STUB_UPCAST(agx, TimeGovernor, TimeGovernor, Referenced)
+EXPORT void CSharp_agx_TimeGovernor_setTimeStep(TimeGovernor* governor, double h) { governor->timeStep = h; }
+EXPORT double CSharp_agx_TimeGovernor_getTimeStep(TimeGovernor* governor) { return governor->timeStep; }
+
+static void taskTimingReportWallAndOverhead(TaskTimingReportHandle* handle, double wallTime, double overhead) {
+  handle->wallTime.push_back(wallTime);
+  handle->overhead.push_back(overhead);
+}
+
+EXPORT TaskTimingReportHandle* CSharp_agx_new_TaskTimingReportHandle(void* owner, Statistics* statistics) { return new TaskTimingReportHandle(); }
+STUB_DELETE(agx, TaskTimingReportHandle, TaskTimingReportHandle)
+
+EXPORT void CSharp_agx_TaskTimingReportHandle_report(TaskTimingReportHandle* handle, double wallTime, double computeCost, double overhead) {
+  taskTimingReportWallAndOverhead(handle, wallTime, overhead);
+  handle->computeCost.push_back(computeCost);
+}
+
+EXPORT void CSharp_agx_TaskTimingReportHandle_reportWallAndOverhead__SWIG_0(TaskTimingReportHandle* handle, double wallTime, double overhead, void* context) { taskTimingReportWallAndOverhead(handle, wallTime, overhead); }
+EXPORT void CSharp_agx_TaskTimingReportHandle_reportWallAndOverhead__SWIG_1(TaskTimingReportHandle* handle, double wallTime, double overhead) { taskTimingReportWallAndOverhead(handle, wallTime, overhead); }
+
+EXPORT void CSharp_agx_TaskTimingReportHandle_reportCostAndAdditionalOverhead(TaskTimingReportHandle* handle, double computeCost, double additionalOverhead) {
+  handle->computeCost.push_back(computeCost);
+  handle->overhead.push_back(additionalOverhead);
+}
+
+EXPORT void* CSharp_agx_TaskTimingReportHandle_getWallTime(TaskTimingReportHandle* handle) { return &handle->wallTime; }
+EXPORT void* CSharp_agx_TaskTimingReportHandle_getOverhead(TaskTimingReportHandle* handle) { return &handle->overhead; }
+EXPORT void* CSharp_agx_TaskTimingReportHandle_getComputeCost(TaskTimingReportHandle* handle) { return &handle->computeCost; }
