@@ -2,6 +2,17 @@
 // the agx, agxCollide and agxCFG wrappers.
 #include "agxStub.h"
 
+#include <algorithm>
+#include <chrono>
+#include <cstdio>
+#include <filesystem>
+#include <fstream>
+#include <malloc.h>
+#include <map>
+#include <mutex>
+#include <pthread.h>
+#include <random>
+
 namespace agx {
   struct ConstraintFrame {
     Vec3 center;
@@ -396,10 +407,6 @@ EXPORT ContactMaterial* CSharp_agx_new_ContactMaterial(Material* m1, Material* m
 STUB_DELETE_REFERENCED(agx, ContactMaterial, ContactMaterial)
 STUB_UPCAST(agx, ContactMaterial, ContactMaterial, Referenced)
 
-#include <filesystem>
-#include <fstream>
-#include <map>
-
 namespace fs = std::filesystem;
 
 namespace agx {
@@ -671,14 +678,6 @@ STUB_DELETE(agx, UInt32Vector, UInt32Vector)
 EXPORT void CSharp_agx_UInt32Vector_Add(UInt32Vector* vector, uint32_t value) { vector->values.push_back(value); }
 
 // Runtime services: allocators, the configuration singleton, threads, timers and timing reports.
-#include <algorithm>
-#include <chrono>
-#include <cstdio>
-#include <malloc.h>
-#include <map>
-#include <mutex>
-#include <pthread.h>
-#include <random>
 
 static uint64_t timerCurrentTick() {
   return std::chrono::duration_cast<std::chrono::nanoseconds>(std::chrono::steady_clock::now().time_since_epoch()).count();

@@ -2,10 +2,10 @@
 // the agxModel wrappers.
 #include "agxStub.h"
 
-// The drivetrain: units joined through connectors. Nothing steps a simulation, so every dimension
-// stays at rest (angle and angular velocity 0), and torques, powers and violations follow from that.
 #include <algorithm>
 
+// The drivetrain: units joined through connectors. Nothing steps a simulation, so every dimension
+// stays at rest (angle and angular velocity 0), and torques, powers and violations follow from that.
 namespace agxModel {
   struct PhysicalDimension : agx::Referenced {
     double angle = 0, angularVelocity = 0;

@@ -2,15 +2,15 @@
 // the agxSDK wrappers.
 #include "agxStub.h"
 
-using namespace agxSDK;
-
-EXPORT Simulation* CSharp_agxSDK_new_Simulation() { return stub::owned(new Simulation()); }
-STUB_DELETE_REFERENCED(agxSDK, Simulation, Simulation)
-
 #include <algorithm>
 #include <condition_variable>
 #include <mutex>
 #include <thread>
+
+using namespace agxSDK;
+
+EXPORT Simulation* CSharp_agxSDK_new_Simulation() { return stub::owned(new Simulation()); }
+STUB_DELETE_REFERENCED(agxSDK, Simulation, Simulation)
 
 namespace agxSDK {
   struct MaterialManager : agx::Component {

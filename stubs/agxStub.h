@@ -4,11 +4,15 @@
 // exceptions, returned strings and the native types that more than one module uses.
 #pragma once
 
+#include <array>
 #include <atomic>
 #include <cmath>
 #include <cstdint>
 #include <cstdlib>
 #include <cstring>
+#include <ctime>
+#include <fstream>
+#include <set>
 #include <string>
 #include <vector>
 
@@ -217,10 +221,6 @@ namespace agx {
   };
 }
 
-#include <ctime>
-#include <fstream>
-#include <set>
-
 namespace stub {
   // EventManager::DEFAULT_PRIORITY, also the priority of a sensor event added without one.
   inline constexpr int defaultEventPriority = 50;
@@ -398,8 +398,6 @@ namespace stub {
     STUB_NOT_NULL(geometryData, geometryDataName); \
     e->triggerParticleEvent(t, simulation, contact, particleData, geometryData, sensor); \
   }
-
-#include <array>
 
 namespace agx {
   struct Vec4 {
