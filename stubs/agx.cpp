@@ -513,7 +513,10 @@ EXPORT void CSharp_agx_Journal_convert(const char* targetPath, const char* sourc
 EXPORT unsigned int CSharp_agx_Journal_jumpToFrame(Journal* journal, uint32_t frameIndex) { return false; }
 EXPORT unsigned int CSharp_agx_Journal_jumpToTime(Journal* journal, double time) { return false; }
 
-EXPORT unsigned int CSharp_agx_Journal_sanityCheck(Journal* journal, agxSDK::Simulation* simulation, JournalArchive::Session* session) { return simulation && session; }
+// A session passes while it is this journal's archive's object of its name and its folder is on disk.
+EXPORT unsigned int CSharp_agx_Journal_sanityCheck(Journal* journal, agxSDK::Simulation* simulation, JournalArchive::Session* session) {
+  return simulation && session && journal->archive->existing(session->name) == session;
+}
 
 EXPORT void CSharp_agx_Journal_attach__SWIG_0(Journal* journal, agxSDK::Simulation* simulation, int mode, void* frameCache) {
   journal->simulation = simulation;

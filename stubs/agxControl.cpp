@@ -8,7 +8,7 @@ namespace agxControl {
   template <class A1, class A2> struct Callback2ActionImplementation { A1 arg1; A2 arg2; };
 
   struct Action : agx::Referenced {};
-  struct ConstraintAction : Action {};
+  struct ConstraintAction : Action { agx::ref_ptr<agx::Constraint> constraint; };
 
   // The implementation keeps the callback's arguments: the value and its DOF, -1 for every DOF.
   struct SetComplianceConstraintAction : ConstraintAction { Callback2ActionImplementation<double, int> implementation{0, -1}; };
@@ -28,6 +28,8 @@ using namespace agxControl;
 
 STUB_UPCAST(agxControl, Action, Action, agx::Referenced)
 STUB_UPCAST(agxControl, ConstraintAction, ConstraintAction, Action)
+EXPORT agx::Constraint* CSharp_agxControl_ConstraintAction_getConstraint(ConstraintAction* action) { return action->constraint; }
+EXPORT void CSharp_agxControl_ConstraintAction_setConstraint(ConstraintAction* action, agx::Constraint* constraint) { action->constraint = constraint; }
 
 #define CONSTRAINT_VALUE_ACTION(Name, Value) \
   EXPORT Name* CSharp_agxControl_new_##Name() { return stub::owned(new Name()); } \

@@ -32,7 +32,8 @@ namespace agxDotNet.Tests {
       Assert.False(Journal.findNewestSession(path, null, null));
       var a = j.createNewSession("a");
       Assert.Null(j.createNewSession("a"));
-      Assert.NotNull(j.createNewSession());
+      var s1 = j.createNewSession();
+      Assert.NotNull(s1);
       Assert.NotNull(new Journal(path).getSession("session1"));
       Assert.Equal(H(a), H(j.setCurrentSession("a")));
       j.saveScene();
@@ -58,8 +59,10 @@ namespace agxDotNet.Tests {
       Assert.NotNull(j.getFileReader());
       Assert.Null(j.getSimulationWriter());
       Assert.False(j.jumpToFrame(0));
-      Assert.True(j.sanityCheck(sim, a));
-      Assert.False(j.sanityCheck(null, a));
+      Assert.True(j.sanityCheck(sim, s1));
+      Assert.False(j.sanityCheck(null, s1));
+      Assert.False(j.sanityCheck(sim, a));
+      Assert.False(j.sanityCheck(sim, new Journal(In(dir, "other")).createNewSession()));
       j.detach();
       Assert.Equal(Journal.Mode.INVALID, j.getMode());
       Assert.Null(j.getTrack());

@@ -113,6 +113,13 @@ namespace agxDotNet.Tests {
       Assert.False(enable.getEnabling());
       Assert.NotNull(enable.getTypedImplementation());
       var hinge = new Hinge(new HingeFrame(), new RigidBody());
+      Assert.Null(enable.getConstraint());
+      compliance.setConstraint(hinge);
+      Assert.Equal(Constraint.getCPtr(hinge).Handle, Constraint.getCPtr(compliance.getConstraint()).Handle);
+      Assert.Equal(5, compliance.getConstraint().getNumDOF());
+      compliance.setConstraint(null);
+      Assert.Null(compliance.getConstraint());
+      compliance.setConstraint(hinge);
       var secondary = new SecondaryConstraintAction();
       Assert.Null(secondary.getConstraint());
       secondary.setConstraint(hinge);

@@ -28,6 +28,16 @@ namespace agxControl {
       }
     }
 
+    public void setConstraint(agx.Constraint constraint) {
+      agxControlDotNetPINVOKE.ConstraintAction_setConstraint(swigCPtr, agx.Constraint.getCPtr(constraint));
+    }
+
+    public agx.Constraint getConstraint() {
+      IntPtr cPtr = agxControlDotNetPINVOKE.ConstraintAction_getConstraint(swigCPtr);
+      agx.Constraint ret = (cPtr == IntPtr.Zero) ? null : new agx.Constraint(cPtr, false);
+      return ret;
+    }
+
   }
 
 }

@@ -18,6 +18,12 @@ internal class agxControlDotNetPINVOKE {
   [DllImport("agxDotNetNative", EntryPoint="CSharp_agxControl_ConstraintAction_SWIGUpcast")]
   public static extern IntPtr ConstraintAction_SWIGUpcast(IntPtr jarg1);
 
+  [DllImport("agxDotNetNative", EntryPoint="CSharp_agxControl_ConstraintAction_setConstraint")]
+  public static extern void ConstraintAction_setConstraint(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("agxDotNetNative", EntryPoint="CSharp_agxControl_ConstraintAction_getConstraint")]
+  public static extern IntPtr ConstraintAction_getConstraint(HandleRef jarg1);
+
   [DllImport("agxDotNetNative", EntryPoint="CSharp_agxControl_ParticleContactDumper_SWIGUpcast")]
   public static extern IntPtr ParticleContactDumper_SWIGUpcast(IntPtr jarg1);
 
