@@ -170,7 +170,8 @@ namespace agxModel {
       for (const auto& d : other->dimensions)
         if (Connection* out = c->find(1, d))
           out->disconnect();
-      while (c->connections[1].empty() && !c->connections[0].empty())
+      // An input that no longer names this connector (cleared or moved) would not leave it.
+      while (c->connections[1].empty() && !c->connections[0].empty() && c->connections[0][0]->connector == c.get())
         c->connections[0][0]->disconnect();
       other->parents.erase(std::find(other->parents.begin(), other->parents.end(), this));
       children.erase(children.begin() + i);

@@ -32,6 +32,10 @@ namespace agxDotNet.Tests {
       Assert.Null(root.getChild(0));
       Assert.Null(child.getParent(0));
       Assert.Equal(3.0, grandchild.calculateRatio(0));
+      Assert.True(root.connect(child, two));
+      two.getInputConnection(0).clear();
+      var disconnecting = System.Threading.Tasks.Task.Run(() => root.disconnect(child));
+      Assert.True(disconnecting.Wait(5000) && disconnecting.Result);
       Assert.Throws<MethodAccessException>(() => root.Dispose());
     }
 
