@@ -2,11 +2,9 @@ namespace agxIO {
   public class FilePathContainer : System.IDisposable {
     protected bool swigCMemOwn;
     public virtual void Dispose() {
-      FilePathContainer lockTarget;
       // Locks on the instance so a finalizer and an explicit call, or two threads, never free the
       // native object twice.
-      System.Threading.Monitor.Enter((object)(lockTarget = this));
-      try {
+      lock(this) {
         if (swigCPtr.Handle != System.IntPtr.Zero) {
           if (swigCMemOwn) {
             // Ownership is cleared before the delete, so a repeat call finds nothing to free.
@@ -14,13 +12,11 @@ namespace agxIO {
             agxIODotNetPINVOKE.delete_FilePathContainer(swigCPtr);
           }
           // A zeroed handle marks the wrapper as disposed, and later calls skip the native branch.
-          swigCPtr = new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         }
         // This runs even when the handle was already zero, so a disposed object is never left for
         // finalization.
-        System.GC.SuppressFinalize((object)this);
-      } finally {
-        System.Threading.Monitor.Exit((object)lockTarget);
+        System.GC.SuppressFinalize(this);
       }
     }
     public FilePathContainer() : this(agxIODotNetPINVOKE.new_FilePathContainer__SWIG_0(), true) {
@@ -32,14 +28,14 @@ namespace agxIO {
       swigCMemOwn = cMemoryOwn;
       // HandleRef keeps this wrapper reachable until each native call that uses the pointer
       // returns.
-      swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+      swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
     }
     internal static System.Runtime.InteropServices.HandleRef getCPtr(FilePathContainer obj) {
       if (obj != null) {
         return obj.swigCPtr;
       }
       // A null wrapper maps to a zero handle, which the native side receives as a null pointer.
-      return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+      return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
     }
     ~FilePathContainer() {
       // Frees the native object if the caller never called Dispose.

@@ -1,24 +1,20 @@
 namespace agxIO {
   public class KeyshotExporter : agx.Referenced {
     public override void Dispose() {
-      KeyshotExporter lockTarget;
       // Locks the same way as the path container, so only one thread at a time runs the release
       // steps.
-      System.Threading.Monitor.Enter((object)(lockTarget = this));
-      try {
+      lock(this) {
         if (swigCPtr.Handle != System.IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
             agxIODotNetPINVOKE.delete_KeyshotExporter(swigCPtr);
           }
-          swigCPtr = new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         }
-        System.GC.SuppressFinalize((object)this);
+        System.GC.SuppressFinalize(this);
         // The base class holds its own handle to the upcast pointer. It is released after this
         // one, still under the lock.
         base.Dispose();
-      } finally {
-        System.Threading.Monitor.Exit((object)lockTarget);
       }
     }
     public KeyshotExporter(bool binaryMode) : this(agxIODotNetPINVOKE.new_KeyshotExporter__SWIG_0(binaryMode), true) {
@@ -30,13 +26,13 @@ namespace agxIO {
     /// its own handle.
     /// </summary>
     internal KeyshotExporter(System.IntPtr cPtr, bool cMemoryOwn) : base(agxIODotNetPINVOKE.KeyshotExporter_SWIGUpcast(cPtr), cMemoryOwn) {
-      swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+      swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
     }
     internal static System.Runtime.InteropServices.HandleRef getCPtr(KeyshotExporter obj) {
       if (obj != null) {
         return obj.swigCPtr;
       }
-      return new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero);
+      return new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
     }
     ~KeyshotExporter() {
       Dispose();
